@@ -1,0 +1,8 @@
+namespace RenlaRio
+{
+    /// <summary>
+    /// Has no arguments. Its signature must match RequestLookup in the event interface.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void __TELTANORAcctClassTopCaption_RequestLookupEventHandler();
+}

@@ -1,0 +1,5 @@
+namespace RenlaRio
+{
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void __TELTANORChkBox_MouseHoverEventHandler();
+}
