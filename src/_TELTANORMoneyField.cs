@@ -2,11 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.Compatibility;
-using Microsoft.VisualBasic.Compatibility.VB6;
 using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.PowerPacks;
-using Microsoft.VisualBasic.PowerPacks.Printing;
 using System.Reflection;
 using System.Runtime;
 namespace RenlaRio
