@@ -7,6 +7,16 @@ namespace RenlaRio
     
     
     /// <summary>
+    /// The class interface: _TELTANORCombo with its events. Creating it creates TELTANORComboClass.
+    /// </summary>
+    [ComImport]
+    [Guid("2E0688E0-AD0D-4917-8551-9B5A8BADA18F")]
+    [CoClass(typeof(TELTANORComboClass))]
+    public interface TELTANORCombo : _TELTANORCombo, __TELTANORCombo_Event
+    {
+    }
+
+    /// <summary>
     /// COM import class for the drop-down control; every member is an extern InternalCall, so all
     /// behaviour lives in the registered COM object and this class only fixes the calling shape. It
     /// also implements the _IQSSCtl support interface, whose members are reached either through the
@@ -363,6 +373,50 @@ namespace RenlaRio
         public extern virtual float TextHeight([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Text);
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public extern virtual float TextWidth([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Text);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_NoMatch(__TELTANORCombo_NoMatchEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_NoMatch(__TELTANORCombo_NoMatchEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Change(__TELTANORCombo_ChangeEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Change(__TELTANORCombo_ChangeEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_DropDown(__TELTANORCombo_DropDownEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DropDown(__TELTANORCombo_DropDownEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyDown(__TELTANORCombo_KeyDownEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyDown(__TELTANORCombo_KeyDownEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyPress(__TELTANORCombo_KeyPressEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyPress(__TELTANORCombo_KeyPressEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyUp(__TELTANORCombo_KeyUpEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyUp(__TELTANORCombo_KeyUpEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ListItemAdded(__TELTANORCombo_ListItemAddedEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ListItemAdded(__TELTANORCombo_ListItemAddedEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ListItemRemoved(__TELTANORCombo_ListItemRemovedEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ListItemRemoved(__TELTANORCombo_ListItemRemovedEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ListItemRequestAdd(__TELTANORCombo_ListItemRequestAddEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ListItemRequestAdd(__TELTANORCombo_ListItemRequestAddEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ListItemRequestRemove(__TELTANORCombo_ListItemRequestRemoveEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ListItemRequestRemove(__TELTANORCombo_ListItemRequestRemoveEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ItemSelected(__TELTANORCombo_ItemSelectedEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ItemSelected(__TELTANORCombo_ItemSelectedEventHandler value);
     }
 }
 #pragma warning restore 1591

@@ -7,6 +7,16 @@ namespace RenlaRio
     
     
     /// <summary>
+    /// The class interface: _TELTANORDropListTopCaption with its events. Creating it creates TELTANORDropListTopCaptionClass.
+    /// </summary>
+    [ComImport]
+    [Guid("23BBADB5-6900-4F34-83FC-C3E39435A54F")]
+    [CoClass(typeof(TELTANORDropListTopCaptionClass))]
+    public interface TELTANORDropListTopCaption : _TELTANORDropListTopCaption, __TELTANORDropListTopCaption_Event
+    {
+    }
+
+    /// <summary>
     /// TELTANORDropListTopCaption Control
     /// </summary>
     [ComImport()]
@@ -385,5 +395,41 @@ namespace RenlaRio
         public virtual extern float TextWidth(
                     [In, Out] [MarshalAs(UnmanagedType.BStr)] 
                     ref string Text);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DropDown(__TELTANORDropListTopCaption_DropDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DropDown(__TELTANORDropListTopCaption_DropDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyDown(__TELTANORDropListTopCaption_KeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyDown(__TELTANORDropListTopCaption_KeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyPress(__TELTANORDropListTopCaption_KeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyPress(__TELTANORDropListTopCaption_KeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyUp(__TELTANORDropListTopCaption_KeyUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyUp(__TELTANORDropListTopCaption_KeyUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ListItemAdded(__TELTANORDropListTopCaption_ListItemAddedEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ListItemAdded(__TELTANORDropListTopCaption_ListItemAddedEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ListItemRemoved(__TELTANORDropListTopCaption_ListItemRemovedEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ListItemRemoved(__TELTANORDropListTopCaption_ListItemRemovedEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ListItemRequestAdd(__TELTANORDropListTopCaption_ListItemRequestAddEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ListItemRequestAdd(__TELTANORDropListTopCaption_ListItemRequestAddEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ListItemRequestRemove(__TELTANORDropListTopCaption_ListItemRequestRemoveEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ListItemRequestRemove(__TELTANORDropListTopCaption_ListItemRequestRemoveEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ItemSelected(__TELTANORDropListTopCaption_ItemSelectedEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ItemSelected(__TELTANORDropListTopCaption_ItemSelectedEventHandler value);
     }
 }

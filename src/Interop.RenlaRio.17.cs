@@ -9,6 +9,16 @@ namespace RenlaRio
     using TELTANORCtlSupportLib;
 
     /// <summary>
+    /// The class interface: _TELTANORMskEdBox with its events. Creating it creates TELTANORMskEdBoxClass.
+    /// </summary>
+    [ComImport]
+    [Guid("7E133EDF-3E4D-4BF2-9F6F-39C717EDED5D")]
+    [CoClass(typeof(TELTANORMskEdBoxClass))]
+    public interface TELTANORMskEdBox : _TELTANORMskEdBox, __TELTANORMskEdBox_Event
+    {
+    }
+
+    /// <summary>
     /// The runtime creates the COM object named by this Guid, and every extern member forwards to
     /// it. Managed code here holds no state of its own.
     /// </summary>
@@ -241,5 +251,21 @@ namespace RenlaRio
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern float TextWidth([In(), Out(), MarshalAs(UnmanagedType.BStr)] ref string Text);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Change(__TELTANORMskEdBox_ChangeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Change(__TELTANORMskEdBox_ChangeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyDown(__TELTANORMskEdBox_KeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyDown(__TELTANORMskEdBox_KeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyPress(__TELTANORMskEdBox_KeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyPress(__TELTANORMskEdBox_KeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyUp(__TELTANORMskEdBox_KeyUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyUp(__TELTANORMskEdBox_KeyUpEventHandler value);
     }
 }

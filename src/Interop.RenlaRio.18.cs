@@ -3,6 +3,16 @@ namespace RenlaRio
     
     
     /// <summary>
+    /// The class interface: _TELTANORMskEdBoxTopCaption with its events. Creating it creates TELTANORMskEdBoxTopCaptionClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("30F6BC44-CE60-4798-BE64-A5B516F4A96C")]
+    [System.Runtime.InteropServices.CoClass(typeof(TELTANORMskEdBoxTopCaptionClass))]
+    public interface TELTANORMskEdBoxTopCaption : _TELTANORMskEdBoxTopCaption, __TELTANORMskEdBoxTopCaption_Event
+    {
+    }
+
+    /// <summary>
     /// The class TELTANORMskEdBoxTopCaptionClass implements the RenlaRio.TELTANORMskEdBoxTopCaption
     /// interface.
     /// </summary>
@@ -15,34 +25,26 @@ namespace RenlaRio
     {
         
         // Properties:
+        // Setter is listed before getter, matching the order of the COM interface; the runtime
+        // binds members to the native vtable by declaration order, so reordering accessors or
+        // members breaks every call after the change.
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1745027099)]
-        public virtual extern bool Editable
-        {
-            // Setter is listed before getter, matching the order of the COM interface; the runtime
-            // binds members to the native vtable by declaration order, so reordering accessors or
-            // members breaks every call after the change.
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.DispId(1745027099)]
-            set;
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.DispId(1745027099)]
-            get;
-        }
+        public virtual extern void set_Editable([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref bool p0);
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(1745027099)]
+        public virtual extern bool get_Editable();
         
         /// <summary>
         /// Dispatch id -514 is the standard OLE id for Enabled, so containers that query the stock
         /// property by id reach this member; keep the id unchanged.
         /// </summary>
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(-514)]
-        public virtual extern bool Enabled
-        {
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.DispId(-514)]
-            set;
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.DispId(-514)]
-            get;
-        }
+        public virtual extern void set_Enabled([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref bool p0);
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(-514)]
+        public virtual extern bool get_Enabled();
         
         // Methods:
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -53,18 +55,13 @@ namespace RenlaRio
         /// Values are OLE_COLOR, held as an unsigned 32-bit number so colours whose high byte is
         /// set keep their full value instead of turning negative.
         /// </summary>
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(1745027072)]
-        public virtual extern uint CaptionForeColor
-        {
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.DispId(1745027072)]
-            [param: global::System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
-            set;
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.DispId(1745027072)]
-            [return: global::System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
-            get;
-        }
+        public virtual extern void set_CaptionForeColor([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] [global::System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] ref uint p0);
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(1745027072)]
+        [return: global::System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint get_CaptionForeColor();
         
         /// <summary>
         /// Ambient, Extender, Parent and ParentControls come from the hosting container; they
@@ -89,11 +86,8 @@ namespace RenlaRio
         /// through it, while the public BackColor above only has a setter, so reading the colour
         /// needs a cast to the interface.
         /// </summary>
-        extern global::TELTANORUser.TELTANOR_ColorIndex TELTANORCtlSupportLib._IQSSCtl.BackColor
-        {
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            get;
-        }
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern global::TELTANORUser.TELTANOR_ColorIndex TELTANORCtlSupportLib._IQSSCtl.get_BackColor();
         
         /// <summary>
         /// Handle of the containing window, as a 32-bit int.
@@ -125,13 +119,10 @@ namespace RenlaRio
         /// public Enabled; both must stay declared even though they read and write the same state
         /// on the native control.
         /// </summary>
-        extern bool TELTANORCtlSupportLib._IQSSCtl.Enabled
-        {
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            set;
-            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            get;
-        }
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void TELTANORCtlSupportLib._IQSSCtl.set_Enabled([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref bool p0);
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern bool TELTANORCtlSupportLib._IQSSCtl.get_Enabled();
         
         /// <summary>
         /// Marshalled as IDispatch, so members of the returned object are reached by late binding.
@@ -287,5 +278,21 @@ namespace RenlaRio
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern float TextWidth([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Text);
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Change(__TELTANORMskEdBoxTopCaption_ChangeEventHandler value);
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Change(__TELTANORMskEdBoxTopCaption_ChangeEventHandler value);
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyDown(__TELTANORMskEdBoxTopCaption_KeyDownEventHandler value);
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyDown(__TELTANORMskEdBoxTopCaption_KeyDownEventHandler value);
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyPress(__TELTANORMskEdBoxTopCaption_KeyPressEventHandler value);
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyPress(__TELTANORMskEdBoxTopCaption_KeyPressEventHandler value);
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyUp(__TELTANORMskEdBoxTopCaption_KeyUpEventHandler value);
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyUp(__TELTANORMskEdBoxTopCaption_KeyUpEventHandler value);
     }
 }

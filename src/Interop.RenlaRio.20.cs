@@ -5,6 +5,16 @@ using System.Runtime.InteropServices;
 namespace RenlaRio;
 
 /// <summary>
+/// The class interface: _TELTANORTextBox with its events. Creating it creates TELTANORTextBoxClass.
+/// </summary>
+[ComImport]
+[Guid("A4ECF0BE-4CEE-4422-84D1-835A78185687")]
+[CoClass(typeof(TELTANORTextBoxClass))]
+public interface TELTANORTextBox : _TELTANORTextBox, __TELTANORTextBox_Event
+{
+}
+
+/// <summary>
 /// COM coclass wrapper: every member is an extern runtime stub, so calls go straight to the control
 /// through the interfaces listed here. Nothing can be added in managed code; member order and
 /// DispIds must match the control's type library, or calls land on the wrong slot.
@@ -253,4 +263,20 @@ public class TELTANORTextBoxClass : _TELTANORTextBox, TELTANORTextBox, __TELTANO
   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
   public virtual extern float TextWidth(
     [MarshalAs(UnmanagedType.BStr), In, Out] ref string Text);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual extern void add_Change(__TELTANORTextBox_ChangeEventHandler value);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual extern void remove_Change(__TELTANORTextBox_ChangeEventHandler value);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual extern void add_KeyDown(__TELTANORTextBox_KeyDownEventHandler value);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual extern void remove_KeyDown(__TELTANORTextBox_KeyDownEventHandler value);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual extern void add_KeyPress(__TELTANORTextBox_KeyPressEventHandler value);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual extern void remove_KeyPress(__TELTANORTextBox_KeyPressEventHandler value);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual extern void add_KeyUp(__TELTANORTextBox_KeyUpEventHandler value);
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual extern void remove_KeyUp(__TELTANORTextBox_KeyUpEventHandler value);
 }

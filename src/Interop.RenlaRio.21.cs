@@ -6,6 +6,16 @@ namespace RenlaRio
     
     
     /// <summary>
+    /// The class interface: _TELTANORTextBoxTopCaption with its events. Creating it creates TELTANORTextBoxTopCaptionClass.
+    /// </summary>
+    [ComImport]
+    [Guid("4C69D8EC-FC06-429C-BA58-7BB382BEBFDD")]
+    [CoClass(typeof(TELTANORTextBoxTopCaptionClass))]
+    public interface TELTANORTextBoxTopCaption : _TELTANORTextBoxTopCaption, __TELTANORTextBoxTopCaption_Event
+    {
+    }
+
+    /// <summary>
     /// COM class wrapper for the captioned text box; TypeLibType 32 marks it hidden, and
     /// ClassInterface 0 means no class interface is generated, so every member must come from one
     /// of the listed interfaces. Its events arrive through the __TELTANORTextBoxTopCaption source
@@ -225,6 +235,22 @@ namespace RenlaRio
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern float TextWidth([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Text);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Change(__TELTANORTextBoxTopCaption_ChangeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Change(__TELTANORTextBoxTopCaption_ChangeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyDown(__TELTANORTextBoxTopCaption_KeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyDown(__TELTANORTextBoxTopCaption_KeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyPress(__TELTANORTextBoxTopCaption_KeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyPress(__TELTANORTextBoxTopCaption_KeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyUp(__TELTANORTextBoxTopCaption_KeyUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyUp(__TELTANORTextBoxTopCaption_KeyUpEventHandler value);
     }
 
     /// <summary>

@@ -48,6 +48,14 @@ namespace RenlaRio
 	///UserGenerated: VARIANT_BOOL*
 	[ComVisible(false)]
 	public delegate void __TELTANORCombo_ItemSelectedEventHandler([In] [Out] ref int ItemIndex, [In] [Out] ref bool UserGenerated);
+	[ComVisible(false)]
+	public delegate void __TELTANORCombo_ListItemAddedEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int ItemIndex, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Item);
+	[ComVisible(false)]
+	public delegate void __TELTANORCombo_ListItemRemovedEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int ItemIndex, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Item, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool UserGenerated);
+	[ComVisible(false)]
+	public delegate void __TELTANORCombo_ListItemRequestAddEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Item, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool Cancel);
+	[ComVisible(false)]
+	public delegate void __TELTANORCombo_NoMatchEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strText);
 
 
 	/// <summary>
@@ -76,6 +84,14 @@ namespace RenlaRio
 	/// </summary>
 	[ComVisible(false)]
 	public delegate void __TELTANORComboTopCaption_ItemSelectedEventHandler([In] [Out] ref int ItemIndex, [In] [Out] ref bool UserGenerated);
+	[ComVisible(false)]
+	public delegate void __TELTANORComboTopCaption_ListItemAddedEventHandler([In] [Out] ref int ItemIndex, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Item);
+	[ComVisible(false)]
+	public delegate void __TELTANORComboTopCaption_ListItemRemovedEventHandler([In] [Out] ref int ItemIndex, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Item, [In] [Out] ref bool UserGenerated);
+	[ComVisible(false)]
+	public delegate void __TELTANORComboTopCaption_ListItemRequestAddEventHandler([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Item, [In] [Out] ref bool Cancel);
+	[ComVisible(false)]
+	public delegate void __TELTANORComboTopCaption_NoMatchEventHandler([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strText);
 
 	/// <summary>
 	/// Event source interface for the combo-box-with-caption control. Calls arrive through
@@ -150,6 +166,26 @@ namespace RenlaRio
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(11)]
 		void ItemSelected([In] [Out] ref int ItemIndex, [In] [Out] ref bool UserGenerated);
+	}
+
+	/// <summary>
+	/// Events of the TELTANORComboTopCaption control: the runtime hands each call to __TELTANORComboTopCaption_EventProvider.
+	/// </summary>
+	[ComEventInterface(typeof(__TELTANORComboTopCaption), typeof(__TELTANORComboTopCaption_EventProvider))]
+	[ComVisible(false)]
+	public interface __TELTANORComboTopCaption_Event
+	{
+		event __TELTANORComboTopCaption_NoMatchEventHandler NoMatch;
+		event __TELTANORComboTopCaption_ChangeEventHandler Change;
+		event __TELTANORComboTopCaption_DropDownEventHandler DropDown;
+		event __TELTANORComboTopCaption_KeyDownEventHandler KeyDown;
+		event __TELTANORComboTopCaption_KeyPressEventHandler KeyPress;
+		event __TELTANORComboTopCaption_KeyUpEventHandler KeyUp;
+		event __TELTANORComboTopCaption_ListItemAddedEventHandler ListItemAdded;
+		event __TELTANORComboTopCaption_ListItemRemovedEventHandler ListItemRemoved;
+		event __TELTANORComboTopCaption_ListItemRequestAddEventHandler ListItemRequestAdd;
+		event __TELTANORComboTopCaption_ListItemRequestRemoveEventHandler ListItemRequestRemove;
+		event __TELTANORComboTopCaption_ItemSelectedEventHandler ItemSelected;
 	}
 
 	/// Return Type: void
@@ -252,6 +288,8 @@ namespace RenlaRio
 	///Shift: short*
 	[ComVisible(false)]
 	public delegate void __TELTANORDatePick_KeyUpEventHandler([In] [Out] ref short KeyCode, [In] [Out] ref short Shift);
+	[ComVisible(false)]
+	public delegate void __TELTANORDatePick_DateErrorEventHandler([In] [Out] ref bool KeepFocus, [In] [MarshalAs(UnmanagedType.BStr)] string Reason);
 	
 	
 	/// <summary>
@@ -292,6 +330,25 @@ namespace RenlaRio
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(2)]
 		void DateError([In] [Out] ref bool KeepFocus, [In] [MarshalAs(UnmanagedType.BStr)] string Reason);
+	}
+
+	/// <summary>
+	/// Events of the TELTANORDatePick control: the runtime hands each call to __TELTANORDatePick_EventProvider.
+	/// </summary>
+	[ComEventInterface(typeof(__TELTANORDatePick), typeof(__TELTANORDatePick_EventProvider))]
+	[ComVisible(false)]
+	public interface __TELTANORDatePick_Event
+	{
+		void add_Change(__TELTANORDatePick_ChangeEventHandler value);
+		void remove_Change(__TELTANORDatePick_ChangeEventHandler value);
+		void add_KeyDown(__TELTANORDatePick_KeyDownEventHandler value);
+		void remove_KeyDown(__TELTANORDatePick_KeyDownEventHandler value);
+		void add_KeyPress(__TELTANORDatePick_KeyPressEventHandler value);
+		void remove_KeyPress(__TELTANORDatePick_KeyPressEventHandler value);
+		void add_KeyUp(__TELTANORDatePick_KeyUpEventHandler value);
+		void remove_KeyUp(__TELTANORDatePick_KeyUpEventHandler value);
+		void add_DateError(__TELTANORDatePick_DateErrorEventHandler value);
+		void remove_DateError(__TELTANORDatePick_DateErrorEventHandler value);
 	}
 	
 	/// Return Type: void
@@ -367,6 +424,25 @@ namespace RenlaRio
 		void ValueOutOfRange([In] [Out] ref System.DateTime Value, [In] [Out] ref bool CancelDefaultBehavior);
 	}
 
+	/// <summary>
+	/// Events of the TELTANORDateTimeField control: the runtime hands each call to __TELTANORDateTimeField_EventProvider.
+	/// </summary>
+	[ComEventInterface(typeof(__TELTANORDateTimeField), typeof(__TELTANORDateTimeField_EventProvider))]
+	[ComVisible(false)]
+	public interface __TELTANORDateTimeField_Event
+	{
+		void add_Change(__TELTANORDateTimeField_ChangeEventHandler value);
+		void remove_Change(__TELTANORDateTimeField_ChangeEventHandler value);
+		void add_ValueOutOfRange(__TELTANORDateTimeField_ValueOutOfRangeEventHandler value);
+		void remove_ValueOutOfRange(__TELTANORDateTimeField_ValueOutOfRangeEventHandler value);
+		void add_KeyDown(__TELTANORDateTimeField_KeyDownEventHandler value);
+		void remove_KeyDown(__TELTANORDateTimeField_KeyDownEventHandler value);
+		void add_KeyPress(__TELTANORDateTimeField_KeyPressEventHandler value);
+		void remove_KeyPress(__TELTANORDateTimeField_KeyPressEventHandler value);
+		void add_KeyUp(__TELTANORDateTimeField_KeyUpEventHandler value);
+		void remove_KeyUp(__TELTANORDateTimeField_KeyUpEventHandler value);
+	}
+
 	/// Return Type: void
 	[ComVisible(false)]
 	public delegate void __TELTANORDatePickTopCaption_ChangeEventHandler();
@@ -390,6 +466,8 @@ namespace RenlaRio
 	///Shift: short*
 	[ComVisible(false)]
 	public delegate void __TELTANORDatePickTopCaption_KeyUpEventHandler([In] [Out] ref short KeyCode, [In] [Out] ref short Shift);
+	[ComVisible(false)]
+	public delegate void __TELTANORDatePickTopCaption_DateErrorEventHandler([In] [Out] ref bool KeepFocus, [In] [MarshalAs(UnmanagedType.BStr)] string Reason);
 	
 	
 	/// <summary>
@@ -429,5 +507,24 @@ namespace RenlaRio
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(2)]
 		void DateError([In] [Out] ref bool KeepFocus, [In] [MarshalAs(UnmanagedType.BStr)] string Reason);
+	}
+
+	/// <summary>
+	/// Events of the TELTANORDatePickTopCaption control: the runtime hands each call to __TELTANORDatePickTopCaption_EventProvider.
+	/// </summary>
+	[ComEventInterface(typeof(__TELTANORDatePickTopCaption), typeof(__TELTANORDatePickTopCaption_EventProvider))]
+	[ComVisible(false)]
+	public interface __TELTANORDatePickTopCaption_Event
+	{
+		void add_Change(__TELTANORDatePickTopCaption_ChangeEventHandler value);
+		void remove_Change(__TELTANORDatePickTopCaption_ChangeEventHandler value);
+		void add_KeyDown(__TELTANORDatePickTopCaption_KeyDownEventHandler value);
+		void remove_KeyDown(__TELTANORDatePickTopCaption_KeyDownEventHandler value);
+		void add_KeyPress(__TELTANORDatePickTopCaption_KeyPressEventHandler value);
+		void remove_KeyPress(__TELTANORDatePickTopCaption_KeyPressEventHandler value);
+		void add_KeyUp(__TELTANORDatePickTopCaption_KeyUpEventHandler value);
+		void remove_KeyUp(__TELTANORDatePickTopCaption_KeyUpEventHandler value);
+		void add_DateError(__TELTANORDatePickTopCaption_DateErrorEventHandler value);
+		void remove_DateError(__TELTANORDatePickTopCaption_DateErrorEventHandler value);
 	}
 }

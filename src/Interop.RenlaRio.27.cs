@@ -35,6 +35,12 @@ namespace RenlaRio
     /// </summary>
     [ComVisible(false)]
     public delegate void __TELTANORDropList_ItemSelectedEventHandler([In, Out] ref int ItemIndex, [In, Out] ref bool UserGenerated);
+    [ComVisible(false)]
+    public delegate void __TELTANORDropList_ListItemAddedEventHandler([In] [Out] ref int ItemIndex, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Item);
+    [ComVisible(false)]
+    public delegate void __TELTANORDropList_ListItemRemovedEventHandler([In] [Out] ref int ItemIndex, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Item, [In] [Out] ref bool UserGenerated);
+    [ComVisible(false)]
+    public delegate void __TELTANORDropList_ListItemRequestAddEventHandler([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Item, [In] [Out] ref bool Cancel);
     
     [ComVisible(false)]
     public delegate void __TELTANORDropListTopCaption_DropDownEventHandler();
@@ -53,6 +59,12 @@ namespace RenlaRio
     
     [ComVisible(false)]
     public delegate void __TELTANORDropListTopCaption_ItemSelectedEventHandler([In, Out] ref int ItemIndex, [In, Out] ref bool UserGenerated);
+    [ComVisible(false)]
+    public delegate void __TELTANORDropListTopCaption_ListItemAddedEventHandler([In] [Out] ref int ItemIndex, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Item);
+    [ComVisible(false)]
+    public delegate void __TELTANORDropListTopCaption_ListItemRemovedEventHandler([In] [Out] ref int ItemIndex, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Item, [In] [Out] ref bool UserGenerated);
+    [ComVisible(false)]
+    public delegate void __TELTANORDropListTopCaption_ListItemRequestAddEventHandler([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Item, [In] [Out] ref bool Cancel);
     
     /// <summary>
     /// Label events carry no arguments, so a handler learns only that the click happened.
@@ -95,5 +107,11 @@ namespace RenlaRio
     /// </summary>
     [ComVisible(false)]
     public delegate void __TELTANORListBox_DblClickEventHandler([In, Out] ref int ItemIndex);
+    [ComVisible(false)]
+    public delegate void __TELTANORListBox_ListItemAddedEventHandler([In] [Out] ref int ItemIndex, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Item);
+    [ComVisible(false)]
+    public delegate void __TELTANORListBox_ListItemRemovedEventHandler([In] [Out] ref int ItemIndex, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Item, [In] [Out] ref bool UserGenerated);
+    [ComVisible(false)]
+    public delegate void __TELTANORListBox_ListItemRequestAddEventHandler([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Item, [In] [Out] ref bool Cancel);
     #endregion
 }

@@ -3,60 +3,7 @@ namespace RenlaRio {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    // Dispatch interface for TELTANORChkBox Control
-    [TypeLibType((short) (0x1040))]
-    [Guid("993C5D48-4C70-4C0F-A011-8E0FF33117DF")]
-    public interface __TELTANORChkBox
-    {
-        // Raises the OnDblClick event
-        // VTable DISPID: 1200
-        [DispId(1200)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void DblClick();
-        
-        // Raises the OnClick event
-        // VTable DISPID: 1201
-        [DispId(1201)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Click();
-        
-        // Raises the OnKeyDown event
-        // VTable DISPID: 1202
-        [DispId(1202)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void KeyDown(ref short KeyCode, short Shift);
-        
-        // Raises the OnKeyPress event
-        // VTable DISPID: 1203
-        [DispId(1203)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void KeyPress(ref short KeyAscii);
-        
-        // Raises the OnKeyUp event
-        // VTable DISPID: 1204
-        [DispId(1204)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void KeyUp(ref short KeyCode, short Shift);
-        
-        // Raises the OnMouseEnter event
-        // VTable DISPID: 1205
-        [DispId(1205)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void MouseEnter(short Button, short Shift, float X, float Y);
-        
-        // Raises the OnMouseHover event
-        // VTable DISPID: 1206
-        [DispId(1206)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void MouseHover(short Button, short Shift, float X, float Y);
-        
-        // Raises the OnMouseLeave event
-        // VTable DISPID: 1207
-        [DispId(1207)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void MouseLeave(short Button, short Shift, float X, float Y);
-    }
-
+    [ComEventInterface(typeof(__TELTANORChkBox), typeof(__TELTANORChkBox_EventProvider))]
     // Default event set for TELTANORChkBox Control
     [TypeLibType((short) (0x1090))]
     [Guid("CBFD8F61-E802-11D9-9A24-00055DA5E562")]
@@ -97,68 +44,6 @@ namespace RenlaRio {
         // Wrapper for MouseLeave
         void add_MouseLeave(__TELTANORChkBox_MouseLeaveEventHandler value);
         void remove_MouseLeave(__TELTANORChkBox_MouseLeaveEventHandler value);
-    }
-
-    /// <summary>
-    /// The StdCall and Unicode settings apply only when the delegate is marshaled to native code as
-    /// a function pointer.
-    /// </summary>
-    [ComVisible(false)]
-    [UnmanagedFunctionPointer(CallingConvention.StdCall, CharSet=CharSet.Unicode)]
-    public delegate void __TELTANORChkBox_ClickEventHandler();
-
-    [ComVisible(false)]
-    [UnmanagedFunctionPointer(CallingConvention.StdCall, CharSet=CharSet.Unicode)]
-    public delegate void __TELTANORChkBox_DblClickEventHandler();
-
-    /// <summary>
-    /// KeyCode is an out parameter, so every handler must assign it before returning.
-    /// </summary>
-    [ComVisible(false)]
-    [UnmanagedFunctionPointer(CallingConvention.StdCall, CharSet=CharSet.Unicode)]
-    public delegate void __TELTANORChkBox_KeyDownEventHandler(out short KeyCode, short Shift);
-
-    /// <summary>
-    /// KeyAscii is an out parameter, so every handler must assign it before returning.
-    /// </summary>
-    [ComVisible(false)]
-    [UnmanagedFunctionPointer(CallingConvention.StdCall, CharSet=CharSet.Unicode)]
-    public delegate void __TELTANORChkBox_KeyPressEventHandler(out short KeyAscii);
-
-    [ComVisible(false)]
-    [UnmanagedFunctionPointer(CallingConvention.StdCall, CharSet=CharSet.Unicode)]
-    public delegate void __TELTANORChkBox_KeyUpEventHandler(out short KeyCode, short Shift);
-
-    [ComVisible(false)]
-    [UnmanagedFunctionPointer(CallingConvention.StdCall, CharSet=CharSet.Unicode)]
-    public delegate void __TELTANORChkBox_MouseEnterEventHandler(short Button, short Shift, float X, float Y);
-
-    [ComVisible(false)]
-    [UnmanagedFunctionPointer(CallingConvention.StdCall, CharSet=CharSet.Unicode)]
-    public delegate void __TELTANORChkBox_MouseHoverEventHandler(short Button, short Shift, float X, float Y);
-
-    [ComVisible(false)]
-    [UnmanagedFunctionPointer(CallingConvention.StdCall, CharSet=CharSet.Unicode)]
-    public delegate void __TELTANORChkBox_MouseLeaveEventHandler(short Button, short Shift, float X, float Y);
-
-    /// <summary>
-    /// One instance per attached handler. Only the field for the event it was created for is set,
-    /// and the rest stay null.
-    /// </summary>
-    internal class __TELTANORChkBox_SinkHelper
-    {
-        /// <summary>
-        /// Cookie returned by Advise for this sink, passed to Unadvise when the handler is removed.
-        /// </summary>
-        public int m_dwCookie;
-        public __TELTANORChkBox_ClickEventHandler m_ClickDelegate;
-        public __TELTANORChkBox_DblClickEventHandler m_DblClickDelegate;
-        public __TELTANORChkBox_KeyDownEventHandler m_KeyDownDelegate;
-        public __TELTANORChkBox_KeyPressEventHandler m_KeyPressDelegate;
-        public __TELTANORChkBox_KeyUpEventHandler m_KeyUpDelegate;
-        public __TELTANORChkBox_MouseEnterEventHandler m_MouseEnterDelegate;
-        public __TELTANORChkBox_MouseHoverEventHandler m_MouseHoverDelegate;
-        public __TELTANORChkBox_MouseLeaveEventHandler m_MouseLeaveDelegate;
     }
 
     internal sealed partial class __TELTANORChkBox_EventProvider : __TELTANORChkBox_Event, IDisposable
@@ -809,6 +694,34 @@ namespace RenlaRio {
         }
         
         /// <summary>
+        /// The teardown: unadvises every sink still listed and releases the connection point,
+        /// leaving the provider as a fresh one. An exception from it reaches Dispose's caller.
+        /// </summary>
+        private void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int tmpint2 = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < tmpint2); i = (i + 1))
+                    {
+                        __TELTANORChkBox_SinkHelper tmp = ((__TELTANORChkBox_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
         /// SuppressFinalize runs after the cleanup call, so if that call throws, the object stays
         /// registered for finalization.
         /// </summary>
@@ -819,43 +732,7 @@ namespace RenlaRio {
         }
     }
 
-    // Dispatch interface for TELTANORDateField Control
-    [TypeLibType((short) (0x1040))]
-    [Guid("C096C96F-0E26-4C2E-9031-59455885271F")]
-    public interface __TELTANORDateField
-    {
-        
-        // Raises the OnChange event
-        // VTable DISPID: 1200
-        [DispId(1200)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Change();
-        
-        // Raises the OnKeyDown event
-        // VTable DISPID: 1201
-        [DispId(1201)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void KeyDown(ref short KeyCode, short Shift);
-        
-        // Raises the OnKeyPress event
-        // VTable DISPID: 1202
-        [DispId(1202)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void KeyPress(ref short KeyAscii);
-        
-        // Raises the OnKeyUp event
-        // VTable DISPID: 1203
-        [DispId(1203)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void KeyUp(ref short KeyCode, short Shift);
-        
-        // Raises the OnValueOutOfRange event
-        // VTable DISPID: 1204
-        [DispId(1204)]
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ValueOutOfRange(string FieldName, string FieldValue);
-    }
-
+    [ComEventInterface(typeof(__TELTANORDateField), typeof(__TELTANORDateField_EventProvider))]
     //  Default event set for TELTANORDateField Control
     [TypeLibType((short) (0x1090))]
     [Guid("C980A004-E80A-11D9-9A24-00055DA5E562")]
@@ -888,46 +765,7 @@ namespace RenlaRio {
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall, CharSet=CharSet.Unicode)]
     [ComVisible(false)]
-    public delegate void __TELTANORDateField_ChangeEventHandler();
-
-    /// <summary>
-    /// KeyCode is an out parameter, so every handler must assign it before returning.
-    /// </summary>
-    [UnmanagedFunctionPointer(CallingConvention.StdCall, CharSet=CharSet.Unicode)]
-    [ComVisible(false)]
-    public delegate void __TELTANORDateField_KeyDownEventHandler(out short KeyCode, short Shift);
-
-    [UnmanagedFunctionPointer(CallingConvention.StdCall, CharSet=CharSet.Unicode)]
-    [ComVisible(false)]
-    public delegate void __TELTANORDateField_KeyPressEventHandler(out short KeyAscii);
-
-    [UnmanagedFunctionPointer(CallingConvention.StdCall, CharSet=CharSet.Unicode)]
-    [ComVisible(false)]
-    public delegate void __TELTANORDateField_KeyUpEventHandler(out short KeyCode, short Shift);
-
-    /// <summary>
-    /// With CharSet.Unicode, both strings are marshaled as UTF-16 when the delegate is called from
-    /// native code.
-    /// </summary>
-    [UnmanagedFunctionPointer(CallingConvention.StdCall, CharSet=CharSet.Unicode)]
-    [ComVisible(false)]
-    public delegate void __TELTANORDateField_ValueOutOfRangeEventHandler(string FieldName, string FieldValue);
-
-    /// <summary>
-    /// One instance per attached handler. Only the field for the event it was created for is set.
-    /// </summary>
-    internal class __TELTANORDateField_SinkHelper
-    {
-        /// <summary>
-        /// Cookie returned by Advise for this sink, needed by Unadvise.
-        /// </summary>
-        public int m_dwCookie;
-        public __TELTANORDateField_ChangeEventHandler m_ChangeDelegate;
-        public __TELTANORDateField_KeyDownEventHandler m_KeyDownDelegate;
-        public __TELTANORDateField_KeyPressEventHandler m_KeyPressDelegate;
-        public __TELTANORDateField_KeyUpEventHandler m_KeyUpDelegate;
-        public __TELTANORDateField_ValueOutOfRangeEventHandler m_ValueOutOfRangeDelegate;
-    }
+    public delegate void __TELTANORDateField_ValueOutOfRangeEventHandler([In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object Value, [In] [Out] ref bool CancelDefaultBehavior);
 
     internal sealed partial class __TELTANORDateField_EventProvider : __TELTANORDateField_Event, IDisposable
     {
@@ -1348,6 +1186,34 @@ namespace RenlaRio {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
+        /// <summary>
+        /// The teardown: unadvises every sink still listed and releases the connection point,
+        /// leaving the provider as a fresh one. An exception from it reaches Dispose's caller.
+        /// </summary>
+        private void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int tmpint2 = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < tmpint2); i = (i + 1))
+                    {
+                        __TELTANORDateField_SinkHelper tmp = ((__TELTANORDateField_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         /// <summary>
         /// SuppressFinalize runs after the cleanup call, so if that call throws, the object stays
         /// registered for finalization.

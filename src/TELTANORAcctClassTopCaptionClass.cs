@@ -6,6 +6,16 @@ namespace RenlaRio {
     using VBRUN;
 
     /// <summary>
+    /// The class interface: _TELTANORAcctClassTopCaption with its events. Creating it creates TELTANORAcctClassTopCaptionClass.
+    /// </summary>
+    [ComImport]
+    [Guid("268B6A68-7ED6-4D1D-A927-EA3D53A46D28")]
+    [CoClass(typeof(TELTANORAcctClassTopCaptionClass))]
+    public interface TELTANORAcctClassTopCaption : _TELTANORAcctClassTopCaption, __TELTANORAcctClassTopCaption_Event
+    {
+    }
+
+    /// <summary>
     /// The TELTANORAcctClassTopCaptionClass coclass exposes the following interfaces:
     /// - _TELTANORAcctClassTopCaption
     /// - TELTANORAcctClassTopCaption
@@ -420,5 +430,37 @@ namespace RenlaRio {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern float TextWidth([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Text);
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORAcctClassTopCaption_ListItemAddedEventHandler ListItemAdded;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORAcctClassTopCaption_ListItemRemovedEventHandler ListItemRemoved;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORAcctClassTopCaption_ListItemRequestAddEventHandler ListItemRequestAdd;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORAcctClassTopCaption_ListItemRequestRemoveEventHandler ListItemRequestRemove;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORAcctClassTopCaption_ItemSelectedEventHandler ItemSelected;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORAcctClassTopCaption_WidthChangeEventHandler WidthChange;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORAcctClassTopCaption_HeightChangeEventHandler HeightChange;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORAcctClassTopCaption_RequestLookupEventHandler RequestLookup;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORAcctClassTopCaption_EnterFocusEventHandler EnterFocus;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORAcctClassTopCaption_ChangeEventHandler Change;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORAcctClassTopCaption_KeyDownEventHandler KeyDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORAcctClassTopCaption_KeyPressEventHandler KeyPress;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORAcctClassTopCaption_KeyUpEventHandler KeyUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORAcctClassTopCaption_AcctListClickEventHandler AcctListClick;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORAcctClassTopCaption_AcctGotFocusEventHandler AcctGotFocus;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORAcctClassTopCaption_DropDownEventHandler DropDown;
     }
 }

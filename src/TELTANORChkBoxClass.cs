@@ -6,6 +6,16 @@ namespace RenlaRio
 
 
     /// <summary>
+    /// The class interface: _TELTANORChkBox with its events. Creating it creates TELTANORChkBoxClass.
+    /// </summary>
+    [ComImport]
+    [Guid("988934F2-6514-4DFD-AA1A-E5F2857A09EA")]
+    [CoClass(typeof(TELTANORChkBoxClass))]
+    public interface TELTANORChkBox : _TELTANORChkBox, __TELTANORChkBox_Event
+    {
+    }
+
+    /// <summary>
     /// COM-imported control class whose members are all implemented by the runtime through COM
     /// interop; no managed bodies exist. The attribute order and the member order mirror the COM
     /// vtable, so reordering or inserting members can bind calls to the wrong slot.
@@ -259,5 +269,37 @@ namespace RenlaRio
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern float TextWidth([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Text);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Click(__TELTANORChkBox_ClickEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Click(__TELTANORChkBox_ClickEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_DblClick(__TELTANORChkBox_DblClickEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_DblClick(__TELTANORChkBox_DblClickEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_KeyDown(__TELTANORChkBox_KeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_KeyDown(__TELTANORChkBox_KeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_KeyPress(__TELTANORChkBox_KeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_KeyPress(__TELTANORChkBox_KeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_KeyUp(__TELTANORChkBox_KeyUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_KeyUp(__TELTANORChkBox_KeyUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MouseEnter(__TELTANORChkBox_MouseEnterEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MouseEnter(__TELTANORChkBox_MouseEnterEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MouseHover(__TELTANORChkBox_MouseHoverEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MouseHover(__TELTANORChkBox_MouseHoverEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MouseLeave(__TELTANORChkBox_MouseLeaveEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MouseLeave(__TELTANORChkBox_MouseLeaveEventHandler value);
     }
 }

@@ -4,6 +4,16 @@ namespace RenlaRio {
     using System.Runtime.InteropServices;
     
     
+    /// <summary>
+    /// The class interface: _TELTANORComboTopCaption with its events. Creating it creates TELTANORComboTopCaptionClass.
+    /// </summary>
+    [ComImport]
+    [Guid("87DCD589-A2D0-4FF0-AFE7-941C49EE582A")]
+    [CoClass(typeof(TELTANORComboTopCaptionClass))]
+    public interface TELTANORComboTopCaption : _TELTANORComboTopCaption, __TELTANORComboTopCaption_Event
+    {
+    }
+
     /// <summary>Wrapper object for control RenlaRio.TELTANORComboTopCaption; this class resolves to the interface _TELTANORComboTopCaption.</summary>
     [TypeLibType(TypeLibTypeFlags.FControl)]
     [Guid("439DCF92-97F0-430F-B473-414411B67A53")]
@@ -255,5 +265,27 @@ namespace RenlaRio {
         public virtual extern float TextHeight([MarshalAs(UnmanagedType.BStr), In, Out] ref string Text);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern float TextWidth([MarshalAs(UnmanagedType.BStr), In, Out] ref string Text);
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORComboTopCaption_NoMatchEventHandler NoMatch;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORComboTopCaption_ChangeEventHandler Change;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORComboTopCaption_DropDownEventHandler DropDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORComboTopCaption_KeyDownEventHandler KeyDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORComboTopCaption_KeyPressEventHandler KeyPress;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORComboTopCaption_KeyUpEventHandler KeyUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORComboTopCaption_ListItemAddedEventHandler ListItemAdded;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORComboTopCaption_ListItemRemovedEventHandler ListItemRemoved;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORComboTopCaption_ListItemRequestAddEventHandler ListItemRequestAdd;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORComboTopCaption_ListItemRequestRemoveEventHandler ListItemRequestRemove;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORComboTopCaption_ItemSelectedEventHandler ItemSelected;
     }
 }

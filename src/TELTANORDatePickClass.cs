@@ -5,6 +5,16 @@ namespace RenlaRio
 {
 
 	/// <summary>
+	/// The class interface: _TELTANORDatePick with its events. Creating it creates TELTANORDatePickClass.
+	/// </summary>
+	[ComImport]
+	[Guid("15AE4270-1974-48B7-90B0-D06BE4FD04ED")]
+	[CoClass(typeof(TELTANORDatePickClass))]
+	public interface TELTANORDatePick : _TELTANORDatePick, __TELTANORDatePick_Event
+	{
+	}
+
+	/// <summary>
 	/// The underlying class for the "TELTANORDatePick" component
 	/// </summary>
 	[ComImport]
@@ -224,5 +234,25 @@ namespace RenlaRio
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern float TextWidth([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Text);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Change(__TELTANORDatePick_ChangeEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Change(__TELTANORDatePick_ChangeEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_KeyDown(__TELTANORDatePick_KeyDownEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_KeyDown(__TELTANORDatePick_KeyDownEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_KeyPress(__TELTANORDatePick_KeyPressEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_KeyPress(__TELTANORDatePick_KeyPressEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_KeyUp(__TELTANORDatePick_KeyUpEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_KeyUp(__TELTANORDatePick_KeyUpEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_DateError(__TELTANORDatePick_DateErrorEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_DateError(__TELTANORDatePick_DateErrorEventHandler value);
 	}
 }

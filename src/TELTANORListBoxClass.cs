@@ -6,6 +6,16 @@ namespace RenlaRio {
     
     
     /// <summary>
+    /// The class interface: _TELTANORListBox with its events. Creating it creates TELTANORListBoxClass.
+    /// </summary>
+    [ComImport]
+    [Guid("FDF6DBB1-5C8C-416D-B7FE-11EB178EB8C0")]
+    [CoClass(typeof(TELTANORListBoxClass))]
+    public interface TELTANORListBox : _TELTANORListBox, __TELTANORListBox_Event
+    {
+    }
+
+    /// <summary>
     ///Class TELTANORListBoxClass 
     ///
     ///Guid: FE305380-6087-4EEC-90A3-05681DA5B28B
@@ -453,5 +463,29 @@ namespace RenlaRio {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern float TextWidth([MarshalAs(UnmanagedType.BStr)] ref string Text);
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORListBox_KeyDownEventHandler KeyDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORListBox_KeyPressEventHandler KeyPress;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORListBox_KeyUpEventHandler KeyUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORListBox_ListItemAddedEventHandler ListItemAdded;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORListBox_ListItemRemovedEventHandler ListItemRemoved;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORListBox_ListItemRequestAddEventHandler ListItemRequestAdd;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORListBox_ListItemRequestEditEventHandler ListItemRequestEdit;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORListBox_ListItemRequestRemoveEventHandler ListItemRequestRemove;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORListBox_ItemSelectedEventHandler ItemSelected;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORListBox_MouseUpEventHandler MouseUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORListBox_MouseDownEventHandler MouseDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __TELTANORListBox_DblClickEventHandler DblClick;
     }
 }

@@ -10,6 +10,16 @@ namespace RenlaRio
     
     
     /// <summary>
+    /// The class interface: _TELTANORNumberField with its events. Creating it creates TELTANORNumberFieldClass.
+    /// </summary>
+    [ComImport]
+    [Guid("0C5768B8-63F7-44C6-8D64-56D322D10773")]
+    [CoClass(typeof(TELTANORNumberFieldClass))]
+    public interface TELTANORNumberField : _TELTANORNumberField, __TELTANORNumberField_Event
+    {
+    }
+
+    /// <summary>
     /// COM-imported control class: every member is extern and dispatched to the registered control,
     /// so no method body exists here. The attribute order and member order must match the type
     /// library layout; reordering or removing entries shifts the vtable and calls land on the wrong
@@ -336,5 +346,19 @@ namespace RenlaRio
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern float TextWidth([In, Out, MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Text) ;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORNumberField_ChangeEventHandler Change;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORNumberField_KeyDownEventHandler KeyDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORNumberField_KeyPressEventHandler KeyPress;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORNumberField_KeyUpEventHandler KeyUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORNumberField_SpinUpEventHandler SpinUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORNumberField_SpinDownEventHandler SpinDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORNumberField_ValueOutOfRangeEventHandler ValueOutOfRange;
     }
 }

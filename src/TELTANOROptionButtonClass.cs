@@ -1,6 +1,16 @@
 namespace RenlaRio
 {
     /// <summary>
+    /// The class interface: _TELTANOROptionButton with its events. Creating it creates TELTANOROptionButtonClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("B8C13D5A-EE24-4161-9F38-79D00C89E4C1")]
+    [System.Runtime.InteropServices.CoClass(typeof(TELTANOROptionButtonClass))]
+    public interface TELTANOROptionButton : _TELTANOROptionButton, __TELTANOROptionButton_Event
+    {
+    }
+
+    /// <summary>
     /// Runtime-callable wrapper for the COM control class. ComImport means `new` activates the
     /// registered coclass by this Guid, and every extern member below has no managed body. Calls go
     /// through the interop layer to the native object, so signatures, DispIds and member order must
@@ -272,5 +282,15 @@ namespace RenlaRio
         public virtual extern float TextHeight([global::System.Runtime.InteropServices.InAttribute] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Text);
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern float TextWidth([global::System.Runtime.InteropServices.InAttribute] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Text);
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANOROptionButton_ClickEventHandler Click;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANOROptionButton_DblClickEventHandler DblClick;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANOROptionButton_KeyDownEventHandler KeyDown;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANOROptionButton_KeyPressEventHandler KeyPress;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANOROptionButton_KeyUpEventHandler KeyUp;
     }
 }

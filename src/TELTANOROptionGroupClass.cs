@@ -4,6 +4,16 @@ namespace RenlaRio
     using System.Runtime.InteropServices;
     
     /// <summary>
+    /// The class interface: _TELTANOROptionGroup with its events. Creating it creates TELTANOROptionGroupClass.
+    /// </summary>
+    [ComImport]
+    [Guid("D275178B-351A-4047-81AF-D6337FB27F29")]
+    [CoClass(typeof(TELTANOROptionGroupClass))]
+    public interface TELTANOROptionGroup : _TELTANOROptionGroup, __TELTANOROptionGroup_Event
+    {
+    }
+
+    /// <summary>
     /// COM runtime-callable wrapper for the option-group control. Every member is an extern
     /// InternalCall, so the runtime forwards each call to the COM object and nothing runs in
     /// managed code. Dispatch IDs, marshalling attributes and member order must match the control's
@@ -222,5 +232,21 @@ namespace RenlaRio
         public virtual extern float TextHeight([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Text);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern float TextWidth([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Text);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyDown(__TELTANOROptionGroup_KeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyDown(__TELTANOROptionGroup_KeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyPress(__TELTANOROptionGroup_KeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyPress(__TELTANOROptionGroup_KeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyUp(__TELTANOROptionGroup_KeyUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyUp(__TELTANOROptionGroup_KeyUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ItemCheck(__TELTANOROptionGroup_ItemCheckEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ItemCheck(__TELTANOROptionGroup_ItemCheckEventHandler value);
     }
 }

@@ -12,6 +12,16 @@ namespace RenlaRio
     using TELTANORUser;
 
     /// <summary>
+    /// The class interface: _TELTANORTimeField with its events. Creating it creates TELTANORTimeFieldClass.
+    /// </summary>
+    [ComImport]
+    [Guid("8C560274-1658-4ACB-A530-4446ACF14F7C")]
+    [CoClass(typeof(TELTANORTimeFieldClass))]
+    public interface TELTANORTimeField : _TELTANORTimeField, __TELTANORTimeField_Event
+    {
+    }
+
+    /// <summary>
     /// ComImport with ClassInterfaceType.None means the runtime creates the control by this Guid
     /// and exposes no class interface, so callers reach members only through the listed interfaces;
     /// changing the Guid breaks activation.
@@ -87,35 +97,47 @@ namespace RenlaRio
         // Public Properties
         //
 
-        [DispId(1745027100)]
-        public virtual extern bool Editable { [DispId(1745027100), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027100), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(1745027100), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_Editable();
+        [DispId(1745027100), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Editable([In, Out] ref bool p0);
 
         /// <summary>
         /// DispId -514 is the standard OLE enabled property, which containers read directly; keep
         /// it so ambient enable and disable handling still reaches this control.
         /// </summary>
-        [DispId(-514)]
-        public virtual extern bool Enabled { [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool get_Enabled();
+        [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Enabled([In, Out] ref bool p0);
 
         /// <summary>
         /// Value, ValueMax and ValueMin cross COM as DateTime, so only the time part and the range
         /// the control accepts decide what a set keeps.
         /// </summary>
-        [DispId(1745027093)]
-        public virtual extern System.DateTime Value { [DispId(1745027093), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027093), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(1745027093), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern System.DateTime get_Value();
+        [DispId(1745027093), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Value([In, Out] ref System.DateTime p0);
 
-        [DispId(1745027092)]
-        public virtual extern System.DateTime ValueMax { [DispId(1745027092), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027092), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(1745027092), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern System.DateTime get_ValueMax();
+        [DispId(1745027092), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_ValueMax([In, Out] ref System.DateTime p0);
 
-        [DispId(1745027091)]
-        public virtual extern System.DateTime ValueMin { [DispId(1745027091), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027091), MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(1745027091), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern System.DateTime get_ValueMin();
+        [DispId(1745027091), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_ValueMin([In, Out] ref System.DateTime p0);
 
         /// <summary>
         /// OLE_COLOR is carried as an unsigned 32-bit value; the alias lets the type library treat
         /// it as a color rather than a plain number.
         /// </summary>
-        [DispId(1745027072)]
-        public virtual extern uint CaptionForeColor { [DispId(1745027072), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(1745027072), MethodImpl(MethodImplOptions.InternalCall)] [param: ComAliasName("stdole.OLE_COLOR")] set; }
+        [DispId(1745027072), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint get_CaptionForeColor();
+        [DispId(1745027072), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_CaptionForeColor([In, Out] [ComAliasName("stdole.OLE_COLOR")] ref uint p0);
 
         public virtual extern AmbientProperties Ambient { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
@@ -123,7 +145,8 @@ namespace RenlaRio
         /// Explicit implementations are reachable only through a _IQSSCtl reference, so calling
         /// BackColor on the class itself does not compile.
         /// </summary>
-        extern TELTANOR_ColorIndex _IQSSCtl.BackColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern TELTANOR_ColorIndex _IQSSCtl.get_BackColor();
 
         public virtual extern int ContainerHwnd { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
@@ -135,7 +158,10 @@ namespace RenlaRio
         /// This explicit Enabled is separate from the public Enabled with DispId -514; which one
         /// runs depends on the interface the caller holds.
         /// </summary>
-        extern bool _IQSSCtl.Enabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern bool _IQSSCtl.get_Enabled();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void _IQSSCtl.set_Enabled([In, Out] ref bool p0);
 
         public virtual extern object Extender { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 
@@ -180,5 +206,25 @@ namespace RenlaRio
         public virtual extern int UserCtlHeight { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
         public virtual extern int UserCtlWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Change(__TELTANORTimeField_ChangeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Change(__TELTANORTimeField_ChangeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyDown(__TELTANORTimeField_KeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyDown(__TELTANORTimeField_KeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyPress(__TELTANORTimeField_KeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyPress(__TELTANORTimeField_KeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyUp(__TELTANORTimeField_KeyUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyUp(__TELTANORTimeField_KeyUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ValueOutOfRange(__TELTANORTimeField_ValueOutOfRangeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ValueOutOfRange(__TELTANORTimeField_ValueOutOfRangeEventHandler value);
     }
 }

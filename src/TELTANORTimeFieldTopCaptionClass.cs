@@ -4,6 +4,16 @@ namespace RenlaRio
     using System.Runtime.InteropServices;
 
     /// <summary>
+    /// The class interface: _TELTANORTimeFieldTopCaption with its events. Creating it creates TELTANORTimeFieldTopCaptionClass.
+    /// </summary>
+    [ComImport]
+    [Guid("6BC7E293-F86C-4828-A224-A4E85E0D0E11")]
+    [CoClass(typeof(TELTANORTimeFieldTopCaptionClass))]
+    public interface TELTANORTimeFieldTopCaption : _TELTANORTimeFieldTopCaption, __TELTANORTimeFieldTopCaption_Event
+    {
+    }
+
+    /// <summary>
     /// COM coclass for the caption-topped time field; instances are created through COM by the
     /// GUID, and events arrive through the source interface named in ComSourceInterfaces. Member
     /// order and DispIds must match the type library, or late-bound callers will reach the wrong
@@ -169,5 +179,25 @@ namespace RenlaRio
         public virtual extern float TextHeight([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Text);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern float TextWidth([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Text);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Change(__TELTANORTimeFieldTopCaption_ChangeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Change(__TELTANORTimeFieldTopCaption_ChangeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyDown(__TELTANORTimeFieldTopCaption_KeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyDown(__TELTANORTimeFieldTopCaption_KeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyPress(__TELTANORTimeFieldTopCaption_KeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyPress(__TELTANORTimeFieldTopCaption_KeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyUp(__TELTANORTimeFieldTopCaption_KeyUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyUp(__TELTANORTimeFieldTopCaption_KeyUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ValueOutOfRange(__TELTANORTimeFieldTopCaption_ValueOutOfRangeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ValueOutOfRange(__TELTANORTimeFieldTopCaption_ValueOutOfRangeEventHandler value);
     }
 }

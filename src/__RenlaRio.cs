@@ -48,6 +48,23 @@ namespace RenlaRio
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void KeyUp([In, Out]ref short KeyCode, [In, Out]ref short Shift);
     }
+
+    /// <summary>
+    /// Events of the TELTANORTextBox control: the runtime hands each call to __TELTANORTextBox_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__TELTANORTextBox), typeof(__TELTANORTextBox_EventProvider))]
+    [ComVisible(false)]
+    public interface __TELTANORTextBox_Event
+    {
+        void add_Change(__TELTANORTextBox_ChangeEventHandler value);
+        void remove_Change(__TELTANORTextBox_ChangeEventHandler value);
+        void add_KeyDown(__TELTANORTextBox_KeyDownEventHandler value);
+        void remove_KeyDown(__TELTANORTextBox_KeyDownEventHandler value);
+        void add_KeyPress(__TELTANORTextBox_KeyPressEventHandler value);
+        void remove_KeyPress(__TELTANORTextBox_KeyPressEventHandler value);
+        void add_KeyUp(__TELTANORTextBox_KeyUpEventHandler value);
+        void remove_KeyUp(__TELTANORTextBox_KeyUpEventHandler value);
+    }
     
     [ComImport()]
     [Guid("655C2F91-2E40-4618-B93B-5C7C0FD0F364")]
@@ -75,6 +92,23 @@ namespace RenlaRio
         [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void KeyUp([In, Out]ref short KeyCode, [In, Out]ref short Shift);
+    }
+
+    /// <summary>
+    /// Events of the TELTANORTextBoxTopCaption control: the runtime hands each call to __TELTANORTextBoxTopCaption_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__TELTANORTextBoxTopCaption), typeof(__TELTANORTextBoxTopCaption_EventProvider))]
+    [ComVisible(false)]
+    public interface __TELTANORTextBoxTopCaption_Event
+    {
+        void add_Change(__TELTANORTextBoxTopCaption_ChangeEventHandler value);
+        void remove_Change(__TELTANORTextBoxTopCaption_ChangeEventHandler value);
+        void add_KeyDown(__TELTANORTextBoxTopCaption_KeyDownEventHandler value);
+        void remove_KeyDown(__TELTANORTextBoxTopCaption_KeyDownEventHandler value);
+        void add_KeyPress(__TELTANORTextBoxTopCaption_KeyPressEventHandler value);
+        void remove_KeyPress(__TELTANORTextBoxTopCaption_KeyPressEventHandler value);
+        void add_KeyUp(__TELTANORTextBoxTopCaption_KeyUpEventHandler value);
+        void remove_KeyUp(__TELTANORTextBoxTopCaption_KeyUpEventHandler value);
     }
     
     [ComImport()]
@@ -111,6 +145,25 @@ namespace RenlaRio
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void ValueOutOfRange([In, Out, MarshalAs(UnmanagedType.Struct)]ref object Value, [In, Out]ref bool CancelDefaultBehavior);
     }
+
+    /// <summary>
+    /// Events of the TELTANORTimeField control: the runtime hands each call to __TELTANORTimeField_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__TELTANORTimeField), typeof(__TELTANORTimeField_EventProvider))]
+    [ComVisible(false)]
+    public interface __TELTANORTimeField_Event
+    {
+        void add_Change(__TELTANORTimeField_ChangeEventHandler value);
+        void remove_Change(__TELTANORTimeField_ChangeEventHandler value);
+        void add_KeyDown(__TELTANORTimeField_KeyDownEventHandler value);
+        void remove_KeyDown(__TELTANORTimeField_KeyDownEventHandler value);
+        void add_KeyPress(__TELTANORTimeField_KeyPressEventHandler value);
+        void remove_KeyPress(__TELTANORTimeField_KeyPressEventHandler value);
+        void add_KeyUp(__TELTANORTimeField_KeyUpEventHandler value);
+        void remove_KeyUp(__TELTANORTimeField_KeyUpEventHandler value);
+        void add_ValueOutOfRange(__TELTANORTimeField_ValueOutOfRangeEventHandler value);
+        void remove_ValueOutOfRange(__TELTANORTimeField_ValueOutOfRangeEventHandler value);
+    }
     
     [ComImport()]
     [Guid("0A4579DD-D446-4EDC-87AD-5A52FA379009")]
@@ -137,6 +190,25 @@ namespace RenlaRio
         [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void ValueOutOfRange([In, Out, MarshalAs(UnmanagedType.Struct)]ref object Value, [In, Out]ref bool CancelDefaultBehavior);
+    }
+
+    /// <summary>
+    /// Events of the TELTANORTimeFieldTopCaption control: the runtime hands each call to __TELTANORTimeFieldTopCaption_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__TELTANORTimeFieldTopCaption), typeof(__TELTANORTimeFieldTopCaption_EventProvider))]
+    [ComVisible(false)]
+    public interface __TELTANORTimeFieldTopCaption_Event
+    {
+        void add_Change(__TELTANORTimeFieldTopCaption_ChangeEventHandler value);
+        void remove_Change(__TELTANORTimeFieldTopCaption_ChangeEventHandler value);
+        void add_KeyDown(__TELTANORTimeFieldTopCaption_KeyDownEventHandler value);
+        void remove_KeyDown(__TELTANORTimeFieldTopCaption_KeyDownEventHandler value);
+        void add_KeyPress(__TELTANORTimeFieldTopCaption_KeyPressEventHandler value);
+        void remove_KeyPress(__TELTANORTimeFieldTopCaption_KeyPressEventHandler value);
+        void add_KeyUp(__TELTANORTimeFieldTopCaption_KeyUpEventHandler value);
+        void remove_KeyUp(__TELTANORTimeFieldTopCaption_KeyUpEventHandler value);
+        void add_ValueOutOfRange(__TELTANORTimeFieldTopCaption_ValueOutOfRangeEventHandler value);
+        void remove_ValueOutOfRange(__TELTANORTimeFieldTopCaption_ValueOutOfRangeEventHandler value);
     }
     
     /// <summary>

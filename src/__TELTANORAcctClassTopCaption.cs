@@ -119,4 +119,29 @@ namespace RenlaRio
         [System.Runtime.InteropServices.PreserveSigAttribute()]
         void DropDown();
     }
+
+    /// <summary>
+    /// Events of the TELTANORAcctClassTopCaption control: the runtime hands each call to __TELTANORAcctClassTopCaption_EventProvider.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(__TELTANORAcctClassTopCaption), typeof(__TELTANORAcctClassTopCaption_EventProvider))]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface __TELTANORAcctClassTopCaption_Event
+    {
+        event __TELTANORAcctClassTopCaption_ListItemAddedEventHandler ListItemAdded;
+        event __TELTANORAcctClassTopCaption_ListItemRemovedEventHandler ListItemRemoved;
+        event __TELTANORAcctClassTopCaption_ListItemRequestAddEventHandler ListItemRequestAdd;
+        event __TELTANORAcctClassTopCaption_ListItemRequestRemoveEventHandler ListItemRequestRemove;
+        event __TELTANORAcctClassTopCaption_ItemSelectedEventHandler ItemSelected;
+        event __TELTANORAcctClassTopCaption_WidthChangeEventHandler WidthChange;
+        event __TELTANORAcctClassTopCaption_HeightChangeEventHandler HeightChange;
+        event __TELTANORAcctClassTopCaption_RequestLookupEventHandler RequestLookup;
+        event __TELTANORAcctClassTopCaption_EnterFocusEventHandler EnterFocus;
+        event __TELTANORAcctClassTopCaption_ChangeEventHandler Change;
+        event __TELTANORAcctClassTopCaption_KeyDownEventHandler KeyDown;
+        event __TELTANORAcctClassTopCaption_KeyPressEventHandler KeyPress;
+        event __TELTANORAcctClassTopCaption_KeyUpEventHandler KeyUp;
+        event __TELTANORAcctClassTopCaption_AcctListClickEventHandler AcctListClick;
+        event __TELTANORAcctClassTopCaption_AcctGotFocusEventHandler AcctGotFocus;
+        event __TELTANORAcctClassTopCaption_DropDownEventHandler DropDown;
+    }
 }

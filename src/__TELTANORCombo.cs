@@ -88,4 +88,35 @@ namespace RenlaRio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ItemSelected([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int ItemIndex, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool UserGenerated);
     }
+
+    /// <summary>
+    /// Events of the TELTANORCombo control: the runtime hands each call to __TELTANORCombo_EventProvider.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(__TELTANORCombo), typeof(__TELTANORCombo_EventProvider))]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface __TELTANORCombo_Event
+    {
+        void add_NoMatch(__TELTANORCombo_NoMatchEventHandler value);
+        void remove_NoMatch(__TELTANORCombo_NoMatchEventHandler value);
+        void add_Change(__TELTANORCombo_ChangeEventHandler value);
+        void remove_Change(__TELTANORCombo_ChangeEventHandler value);
+        void add_DropDown(__TELTANORCombo_DropDownEventHandler value);
+        void remove_DropDown(__TELTANORCombo_DropDownEventHandler value);
+        void add_KeyDown(__TELTANORCombo_KeyDownEventHandler value);
+        void remove_KeyDown(__TELTANORCombo_KeyDownEventHandler value);
+        void add_KeyPress(__TELTANORCombo_KeyPressEventHandler value);
+        void remove_KeyPress(__TELTANORCombo_KeyPressEventHandler value);
+        void add_KeyUp(__TELTANORCombo_KeyUpEventHandler value);
+        void remove_KeyUp(__TELTANORCombo_KeyUpEventHandler value);
+        void add_ListItemAdded(__TELTANORCombo_ListItemAddedEventHandler value);
+        void remove_ListItemAdded(__TELTANORCombo_ListItemAddedEventHandler value);
+        void add_ListItemRemoved(__TELTANORCombo_ListItemRemovedEventHandler value);
+        void remove_ListItemRemoved(__TELTANORCombo_ListItemRemovedEventHandler value);
+        void add_ListItemRequestAdd(__TELTANORCombo_ListItemRequestAddEventHandler value);
+        void remove_ListItemRequestAdd(__TELTANORCombo_ListItemRequestAddEventHandler value);
+        void add_ListItemRequestRemove(__TELTANORCombo_ListItemRequestRemoveEventHandler value);
+        void remove_ListItemRequestRemove(__TELTANORCombo_ListItemRequestRemoveEventHandler value);
+        void add_ItemSelected(__TELTANORCombo_ItemSelectedEventHandler value);
+        void remove_ItemSelected(__TELTANORCombo_ItemSelectedEventHandler value);
+    }
 }

@@ -67,4 +67,31 @@ namespace RenlaRio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ItemSelected([In] [Out] ref int ItemIndex, [In] [Out] ref bool UserGenerated);
     }
+
+    /// <summary>
+    /// Events of the TELTANORDropList control: the runtime hands each call to __TELTANORDropList_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__TELTANORDropList), typeof(__TELTANORDropList_EventProvider))]
+    [ComVisible(false)]
+    public interface __TELTANORDropList_Event
+    {
+        void add_DropDown(__TELTANORDropList_DropDownEventHandler value);
+        void remove_DropDown(__TELTANORDropList_DropDownEventHandler value);
+        void add_KeyUp(__TELTANORDropList_KeyUpEventHandler value);
+        void remove_KeyUp(__TELTANORDropList_KeyUpEventHandler value);
+        void add_KeyDown(__TELTANORDropList_KeyDownEventHandler value);
+        void remove_KeyDown(__TELTANORDropList_KeyDownEventHandler value);
+        void add_KeyPress(__TELTANORDropList_KeyPressEventHandler value);
+        void remove_KeyPress(__TELTANORDropList_KeyPressEventHandler value);
+        void add_ListItemAdded(__TELTANORDropList_ListItemAddedEventHandler value);
+        void remove_ListItemAdded(__TELTANORDropList_ListItemAddedEventHandler value);
+        void add_ListItemRemoved(__TELTANORDropList_ListItemRemovedEventHandler value);
+        void remove_ListItemRemoved(__TELTANORDropList_ListItemRemovedEventHandler value);
+        void add_ListItemRequestAdd(__TELTANORDropList_ListItemRequestAddEventHandler value);
+        void remove_ListItemRequestAdd(__TELTANORDropList_ListItemRequestAddEventHandler value);
+        void add_ListItemRequestRemove(__TELTANORDropList_ListItemRequestRemoveEventHandler value);
+        void remove_ListItemRequestRemove(__TELTANORDropList_ListItemRequestRemoveEventHandler value);
+        void add_ItemSelected(__TELTANORDropList_ItemSelectedEventHandler value);
+        void remove_ItemSelected(__TELTANORDropList_ItemSelectedEventHandler value);
+    }
 }

@@ -63,4 +63,31 @@ namespace RenlaRio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ItemSelected([In] [Out] ref int ItemIndex, [In] [Out] ref bool UserGenerated);
     }
+
+    /// <summary>
+    /// Events of the TELTANORDropListTopCaption control: the runtime hands each call to __TELTANORDropListTopCaption_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__TELTANORDropListTopCaption), typeof(__TELTANORDropListTopCaption_EventProvider))]
+    [ComVisible(false)]
+    public interface __TELTANORDropListTopCaption_Event
+    {
+        void add_DropDown(__TELTANORDropListTopCaption_DropDownEventHandler value);
+        void remove_DropDown(__TELTANORDropListTopCaption_DropDownEventHandler value);
+        void add_KeyDown(__TELTANORDropListTopCaption_KeyDownEventHandler value);
+        void remove_KeyDown(__TELTANORDropListTopCaption_KeyDownEventHandler value);
+        void add_KeyPress(__TELTANORDropListTopCaption_KeyPressEventHandler value);
+        void remove_KeyPress(__TELTANORDropListTopCaption_KeyPressEventHandler value);
+        void add_KeyUp(__TELTANORDropListTopCaption_KeyUpEventHandler value);
+        void remove_KeyUp(__TELTANORDropListTopCaption_KeyUpEventHandler value);
+        void add_ListItemAdded(__TELTANORDropListTopCaption_ListItemAddedEventHandler value);
+        void remove_ListItemAdded(__TELTANORDropListTopCaption_ListItemAddedEventHandler value);
+        void add_ListItemRemoved(__TELTANORDropListTopCaption_ListItemRemovedEventHandler value);
+        void remove_ListItemRemoved(__TELTANORDropListTopCaption_ListItemRemovedEventHandler value);
+        void add_ListItemRequestAdd(__TELTANORDropListTopCaption_ListItemRequestAddEventHandler value);
+        void remove_ListItemRequestAdd(__TELTANORDropListTopCaption_ListItemRequestAddEventHandler value);
+        void add_ListItemRequestRemove(__TELTANORDropListTopCaption_ListItemRequestRemoveEventHandler value);
+        void remove_ListItemRequestRemove(__TELTANORDropListTopCaption_ListItemRequestRemoveEventHandler value);
+        void add_ItemSelected(__TELTANORDropListTopCaption_ItemSelectedEventHandler value);
+        void remove_ItemSelected(__TELTANORDropListTopCaption_ItemSelectedEventHandler value);
+    }
 }

@@ -23,4 +23,17 @@ namespace RenlaRio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void DblClick();
     }
+
+    /// <summary>
+    /// Events of the TELTANORLabel control: the runtime hands each call to __TELTANORLabel_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__TELTANORLabel), typeof(__TELTANORLabel_EventProvider))]
+    [ComVisible(false)]
+    public interface __TELTANORLabel_Event
+    {
+        void add_Click(__TELTANORLabel_ClickEventHandler value);
+        void remove_Click(__TELTANORLabel_ClickEventHandler value);
+        void add_DblClick(__TELTANORLabel_DblClickEventHandler value);
+        void remove_DblClick(__TELTANORLabel_DblClickEventHandler value);
+    }
 }

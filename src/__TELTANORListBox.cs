@@ -73,4 +73,25 @@ namespace RenlaRio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void DblClick([In] [Out] ref int ItemIndex);
     }
+
+    /// <summary>
+    /// Events of the TELTANORListBox control: the runtime hands each call to __TELTANORListBox_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__TELTANORListBox), typeof(__TELTANORListBox_EventProvider))]
+    [ComVisible(false)]
+    public interface __TELTANORListBox_Event
+    {
+        event __TELTANORListBox_KeyDownEventHandler KeyDown;
+        event __TELTANORListBox_KeyPressEventHandler KeyPress;
+        event __TELTANORListBox_KeyUpEventHandler KeyUp;
+        event __TELTANORListBox_ListItemAddedEventHandler ListItemAdded;
+        event __TELTANORListBox_ListItemRemovedEventHandler ListItemRemoved;
+        event __TELTANORListBox_ListItemRequestAddEventHandler ListItemRequestAdd;
+        event __TELTANORListBox_ListItemRequestEditEventHandler ListItemRequestEdit;
+        event __TELTANORListBox_ListItemRequestRemoveEventHandler ListItemRequestRemove;
+        event __TELTANORListBox_ItemSelectedEventHandler ItemSelected;
+        event __TELTANORListBox_MouseUpEventHandler MouseUp;
+        event __TELTANORListBox_MouseDownEventHandler MouseDown;
+        event __TELTANORListBox_DblClickEventHandler DblClick;
+    }
 }

@@ -50,6 +50,29 @@ namespace RenlaRio
         [DispId(4)]
         void ValueOutOfRange([In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object Value, [In] [Out] ref bool CancelDefaultBehavior);
     }
+
+    /// <summary>
+    /// Events of the TELTANORMoneyField control: the runtime hands each call to __TELTANORMoneyField_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__TELTANORMoneyField), typeof(__TELTANORMoneyField_EventProvider))]
+    [ComVisible(false)]
+    public interface __TELTANORMoneyField_Event
+    {
+        void add_Change(__TELTANORMoneyField_ChangeEventHandler value);
+        void remove_Change(__TELTANORMoneyField_ChangeEventHandler value);
+        void add_KeyDown(__TELTANORMoneyField_KeyDownEventHandler value);
+        void remove_KeyDown(__TELTANORMoneyField_KeyDownEventHandler value);
+        void add_KeyPress(__TELTANORMoneyField_KeyPressEventHandler value);
+        void remove_KeyPress(__TELTANORMoneyField_KeyPressEventHandler value);
+        void add_KeyUp(__TELTANORMoneyField_KeyUpEventHandler value);
+        void remove_KeyUp(__TELTANORMoneyField_KeyUpEventHandler value);
+        void add_SpinUp(__TELTANORMoneyField_SpinUpEventHandler value);
+        void remove_SpinUp(__TELTANORMoneyField_SpinUpEventHandler value);
+        void add_SpinDown(__TELTANORMoneyField_SpinDownEventHandler value);
+        void remove_SpinDown(__TELTANORMoneyField_SpinDownEventHandler value);
+        void add_ValueOutOfRange(__TELTANORMoneyField_ValueOutOfRangeEventHandler value);
+        void remove_ValueOutOfRange(__TELTANORMoneyField_ValueOutOfRangeEventHandler value);
+    }
     
     /// <summary>
     /// ComVisible(false) keeps these managed delegates out of any exported type library; their

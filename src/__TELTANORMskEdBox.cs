@@ -34,6 +34,23 @@ namespace RenlaRio
         [DispId(-604)]
         void KeyUp([In] [Out] ref System.Int16 KeyCode, [In] [Out] ref System.Int16 Shift);
     }
+
+    /// <summary>
+    /// Events of the TELTANORMskEdBox control: the runtime hands each call to __TELTANORMskEdBox_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__TELTANORMskEdBox), typeof(__TELTANORMskEdBox_EventProvider))]
+    [ComVisible(false)]
+    public interface __TELTANORMskEdBox_Event
+    {
+        void add_Change(__TELTANORMskEdBox_ChangeEventHandler value);
+        void remove_Change(__TELTANORMskEdBox_ChangeEventHandler value);
+        void add_KeyDown(__TELTANORMskEdBox_KeyDownEventHandler value);
+        void remove_KeyDown(__TELTANORMskEdBox_KeyDownEventHandler value);
+        void add_KeyPress(__TELTANORMskEdBox_KeyPressEventHandler value);
+        void remove_KeyPress(__TELTANORMskEdBox_KeyPressEventHandler value);
+        void add_KeyUp(__TELTANORMskEdBox_KeyUpEventHandler value);
+        void remove_KeyUp(__TELTANORMskEdBox_KeyUpEventHandler value);
+    }
     
     /// <summary>
     /// Same member list and DispIds as __TELTANORMskEdBox, but a separate Guid, so sinks for the
@@ -61,6 +78,23 @@ namespace RenlaRio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
         [DispId(-604)]
         void KeyUp([In] [Out] ref System.Int16 KeyCode, [In] [Out] ref System.Int16 Shift);
+    }
+
+    /// <summary>
+    /// Events of the TELTANORMskEdBoxTopCaption control: the runtime hands each call to __TELTANORMskEdBoxTopCaption_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__TELTANORMskEdBoxTopCaption), typeof(__TELTANORMskEdBoxTopCaption_EventProvider))]
+    [ComVisible(false)]
+    public interface __TELTANORMskEdBoxTopCaption_Event
+    {
+        void add_Change(__TELTANORMskEdBoxTopCaption_ChangeEventHandler value);
+        void remove_Change(__TELTANORMskEdBoxTopCaption_ChangeEventHandler value);
+        void add_KeyDown(__TELTANORMskEdBoxTopCaption_KeyDownEventHandler value);
+        void remove_KeyDown(__TELTANORMskEdBoxTopCaption_KeyDownEventHandler value);
+        void add_KeyPress(__TELTANORMskEdBoxTopCaption_KeyPressEventHandler value);
+        void remove_KeyPress(__TELTANORMskEdBoxTopCaption_KeyPressEventHandler value);
+        void add_KeyUp(__TELTANORMskEdBoxTopCaption_KeyUpEventHandler value);
+        void remove_KeyUp(__TELTANORMskEdBoxTopCaption_KeyUpEventHandler value);
     }
     
     /// <summary>

@@ -30,6 +30,19 @@ namespace RenlaRio
         [DispId(-604)]
         void KeyUp([In] [Out] ref System.Int16 KeyCode, [In] [Out] ref System.Int16 Shift);
     }
+
+    /// <summary>
+    /// Events of the TELTANORMultiLineTextBox control: the runtime hands each call to __TELTANORMultiLineTextBox_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__TELTANORMultiLineTextBox), typeof(__TELTANORMultiLineTextBox_EventProvider))]
+    [ComVisible(false)]
+    public interface __TELTANORMultiLineTextBox_Event
+    {
+        event __TELTANORMultiLineTextBox_ChangeEventHandler Change;
+        event __TELTANORMultiLineTextBox_KeyDownEventHandler KeyDown;
+        event __TELTANORMultiLineTextBox_KeyPressEventHandler KeyPress;
+        event __TELTANORMultiLineTextBox_KeyUpEventHandler KeyUp;
+    }
     
     /// <summary>
     /// Delegate signatures copy the interface members exactly, including the 16-bit ref parameters.

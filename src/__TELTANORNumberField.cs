@@ -42,6 +42,22 @@ namespace RenlaRio
         [DispId(4)]
         void ValueOutOfRange([In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object Value, [In] [Out] ref bool CancelDefaultBehavior);
     }
+
+    /// <summary>
+    /// Events of the TELTANORNumberField control: the runtime hands each call to __TELTANORNumberField_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__TELTANORNumberField), typeof(__TELTANORNumberField_EventProvider))]
+    [ComVisible(false)]
+    public interface __TELTANORNumberField_Event
+    {
+        event __TELTANORNumberField_ChangeEventHandler Change;
+        event __TELTANORNumberField_KeyDownEventHandler KeyDown;
+        event __TELTANORNumberField_KeyPressEventHandler KeyPress;
+        event __TELTANORNumberField_KeyUpEventHandler KeyUp;
+        event __TELTANORNumberField_SpinUpEventHandler SpinUp;
+        event __TELTANORNumberField_SpinDownEventHandler SpinDown;
+        event __TELTANORNumberField_ValueOutOfRangeEventHandler ValueOutOfRange;
+    }
     
     /// <summary>
     /// Delegates mirror the interface members one for one and are kept out of COM exports.

@@ -38,6 +38,20 @@ namespace RenlaRio
         [DispId(5)]
         void KeyUp([In] [Out] ref System.Int16 KeyCode, [In] [Out] ref System.Int16 Shift);
     }
+
+    /// <summary>
+    /// Events of the TELTANOROptionButton control: the runtime hands each call to __TELTANOROptionButton_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__TELTANOROptionButton), typeof(__TELTANOROptionButton_EventProvider))]
+    [ComVisible(false)]
+    public interface __TELTANOROptionButton_Event
+    {
+        event __TELTANOROptionButton_ClickEventHandler Click;
+        event __TELTANOROptionButton_DblClickEventHandler DblClick;
+        event __TELTANOROptionButton_KeyDownEventHandler KeyDown;
+        event __TELTANOROptionButton_KeyPressEventHandler KeyPress;
+        event __TELTANOROptionButton_KeyUpEventHandler KeyUp;
+    }
     
     /// <summary>
     /// Delegates must keep the same parameter order and types as the interface members.

@@ -30,6 +30,23 @@ namespace RenlaRio
         [TypeLibFunc(((short)(512)))]
         void ItemCheck([In] [Out] ref int ItemIndex, [In] [Out] ref bool UserGenerated);
     }
+
+    /// <summary>
+    /// Events of the TELTANOROptionGroup control: the runtime hands each call to __TELTANOROptionGroup_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__TELTANOROptionGroup), typeof(__TELTANOROptionGroup_EventProvider))]
+    [ComVisible(false)]
+    public interface __TELTANOROptionGroup_Event
+    {
+        void add_KeyDown(__TELTANOROptionGroup_KeyDownEventHandler value);
+        void remove_KeyDown(__TELTANOROptionGroup_KeyDownEventHandler value);
+        void add_KeyPress(__TELTANOROptionGroup_KeyPressEventHandler value);
+        void remove_KeyPress(__TELTANOROptionGroup_KeyPressEventHandler value);
+        void add_KeyUp(__TELTANOROptionGroup_KeyUpEventHandler value);
+        void remove_KeyUp(__TELTANOROptionGroup_KeyUpEventHandler value);
+        void add_ItemCheck(__TELTANOROptionGroup_ItemCheckEventHandler value);
+        void remove_ItemCheck(__TELTANOROptionGroup_ItemCheckEventHandler value);
+    }
     
     /// <summary>
     /// The ItemCheck delegate must use int and bool by reference to match the event signature.

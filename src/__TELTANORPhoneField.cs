@@ -34,6 +34,20 @@ namespace RenlaRio
         [DispId(-604)]
         void KeyUp([In] [Out] ref System.Int16 KeyCode, [In] [Out] ref System.Int16 Shift);
     }
+
+    /// <summary>
+    /// Events of the TELTANORPhoneField control: the runtime hands each call to __TELTANORPhoneField_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__TELTANORPhoneField), typeof(__TELTANORPhoneField_EventProvider))]
+    [ComVisible(false)]
+    public interface __TELTANORPhoneField_Event
+    {
+        event __TELTANORPhoneField_ChangeEventHandler Change;
+        event __TELTANORPhoneField_DescItemSelectedEventHandler DescItemSelected;
+        event __TELTANORPhoneField_KeyDownEventHandler KeyDown;
+        event __TELTANORPhoneField_KeyPressEventHandler KeyPress;
+        event __TELTANORPhoneField_KeyUpEventHandler KeyUp;
+    }
     
     /// <summary>
     /// Delegates mirror the interface signatures exactly; a mismatch breaks event binding.

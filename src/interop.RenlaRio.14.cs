@@ -3,6 +3,16 @@ namespace RenlaRio
     
     
     /// <summary>
+    /// The class interface: _TELTANORDropList with its events. Creating it creates TELTANORDropListClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("63A61643-3078-4F1F-A2BD-D8D342E56997")]
+    [System.Runtime.InteropServices.CoClass(typeof(TELTANORDropListClass))]
+    public interface TELTANORDropList : _TELTANORDropList, __TELTANORDropList_Event
+    {
+    }
+
+    /// <summary>
     /// Runtime-callable wrapper for the drop-list control's COM coclass. Every member is an extern
     /// InternalCall, so the body runs in the COM object and this class only fixes the call shapes:
     /// dispatch ids, parameter marshalling and the interfaces it answers to. Editing a signature
@@ -391,5 +401,41 @@ namespace RenlaRio
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern float TextWidth([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Text);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_DropDown(__TELTANORDropList_DropDownEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DropDown(__TELTANORDropList_DropDownEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyUp(__TELTANORDropList_KeyUpEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyUp(__TELTANORDropList_KeyUpEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyDown(__TELTANORDropList_KeyDownEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyDown(__TELTANORDropList_KeyDownEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyPress(__TELTANORDropList_KeyPressEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyPress(__TELTANORDropList_KeyPressEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ListItemAdded(__TELTANORDropList_ListItemAddedEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ListItemAdded(__TELTANORDropList_ListItemAddedEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ListItemRemoved(__TELTANORDropList_ListItemRemovedEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ListItemRemoved(__TELTANORDropList_ListItemRemovedEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ListItemRequestAdd(__TELTANORDropList_ListItemRequestAddEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ListItemRequestAdd(__TELTANORDropList_ListItemRequestAddEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ListItemRequestRemove(__TELTANORDropList_ListItemRequestRemoveEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ListItemRequestRemove(__TELTANORDropList_ListItemRequestRemoveEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ItemSelected(__TELTANORDropList_ItemSelectedEventHandler value);
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ItemSelected(__TELTANORDropList_ItemSelectedEventHandler value);
     }
 }

@@ -10,6 +10,16 @@ namespace RenlaRio
     using System.Runtime.CompilerServices;
 
     /// <summary>
+    /// The class interface: _TELTANORMoneyField with its events. Creating it creates TELTANORMoneyFieldClass.
+    /// </summary>
+    [ComImport]
+    [Guid("B40CE7DB-12BF-4456-B190-34102AC924CA")]
+    [CoClass(typeof(TELTANORMoneyFieldClass))]
+    public interface TELTANORMoneyField : _TELTANORMoneyField, __TELTANORMoneyField_Event
+    {
+    }
+
+    /// <summary>
     /// Runtime-callable wrapper for the COM control with this GUID; the CLR creates the object
     /// through COM and routes every extern member below to it, so no member has a managed body.
     /// ClassInterfaceType.None means only the listed interfaces are exposed, and
@@ -213,5 +223,33 @@ namespace RenlaRio
         public virtual extern float TextHeight([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Text);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern float TextWidth([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Text);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Change(__TELTANORMoneyField_ChangeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Change(__TELTANORMoneyField_ChangeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_KeyDown(__TELTANORMoneyField_KeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_KeyDown(__TELTANORMoneyField_KeyDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_KeyPress(__TELTANORMoneyField_KeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_KeyPress(__TELTANORMoneyField_KeyPressEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_KeyUp(__TELTANORMoneyField_KeyUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_KeyUp(__TELTANORMoneyField_KeyUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_SpinUp(__TELTANORMoneyField_SpinUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_SpinUp(__TELTANORMoneyField_SpinUpEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_SpinDown(__TELTANORMoneyField_SpinDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_SpinDown(__TELTANORMoneyField_SpinDownEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ValueOutOfRange(__TELTANORMoneyField_ValueOutOfRangeEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ValueOutOfRange(__TELTANORMoneyField_ValueOutOfRangeEventHandler value);
     }
 }
