@@ -516,6 +516,31 @@ namespace RenlaRio
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>Unadvises every remaining sink helper and releases the connection point.</summary>
+        private void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        __TELTANORNumberField_SinkHelper helper = (__TELTANORNumberField_SinkHelper) this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
     }
 
     internal sealed partial class __TELTANORMultiLineTextBox_EventProvider : __TELTANORMultiLineTextBox_Event, IDisposable
@@ -811,6 +836,31 @@ namespace RenlaRio
         {
             this.Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>Unadvises every remaining sink helper and releases the connection point.</summary>
+        private void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        __TELTANORMultiLineTextBox_SinkHelper helper = (__TELTANORMultiLineTextBox_SinkHelper) this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
     }
 }

@@ -281,6 +281,32 @@ namespace RenlaRio
             Finalize();
             System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>Unadvises every remaining sink helper and releases the connection point.</summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if ((m_ConnectionPoint != null))
+                {
+                    int index = 0;
+                    int count = m_aEventSinkHelpers.Count;
+                    if ((0 < count))
+                    {
+                        do
+                        {
+                            __TELTANOROptionGroup_SinkHelper sinkHelper = ((__TELTANOROptionGroup_SinkHelper)(m_aEventSinkHelpers[index]));
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            index = (index + 1);
+                        }
+                        while ((index < count));
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
     }
 
     [ComVisible(false)]
@@ -600,6 +626,32 @@ namespace RenlaRio
         {
             Finalize();
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>Unadvises every remaining sink helper and releases the connection point.</summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if ((m_ConnectionPoint != null))
+                {
+                    int index = 0;
+                    int count = m_aEventSinkHelpers.Count;
+                    if ((0 < count))
+                    {
+                        do
+                        {
+                            __TELTANORTimeFieldTopCaption_SinkHelper sinkHelper = ((__TELTANORTimeFieldTopCaption_SinkHelper)(m_aEventSinkHelpers[index]));
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            index = (index + 1);
+                        }
+                        while ((index < count));
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
     }
 }

@@ -1000,5 +1000,30 @@ namespace RenlaRio {
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+        
+        /// <summary>Unadvises every remaining sink helper and releases the connection point.</summary>
+        private void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if ((0 < count)) {
+                        do {
+                            __TELTANORAcctClassTopCaption_SinkHelper sinkHelper = ((__TELTANORAcctClassTopCaption_SinkHelper)(m_aEventSinkHelpers[index]));
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            index = (index + 1);
+                        }
+                        while ((index < count));
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 }

@@ -454,6 +454,40 @@ namespace RenlaRio
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		/// <summary>Unadvises every remaining sink helper and releases the connection point.</summary>
+		private void Finalize()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
+					{
+						while (true)
+						{
+							__TELTANOROptionButton_SinkHelper sinkHelper = (__TELTANOROptionButton_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							index++;
+							if (index >= count)
+							{
+								break;
+							}
+						}
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
 	}
 	[ComVisible(false)]
 	[EditorBrowsable(EditorBrowsableState.Never)]
@@ -865,6 +899,40 @@ namespace RenlaRio
 		{
 			Finalize();
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>Unadvises every remaining sink helper and releases the connection point.</summary>
+		private void Finalize()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
+					{
+						while (true)
+						{
+							__TELTANORPhoneField_SinkHelper sinkHelper = (__TELTANORPhoneField_SinkHelper)m_aEventSinkHelpers[index];
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							index++;
+							if (index >= count)
+							{
+								break;
+							}
+						}
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 		}
 	}
 }

@@ -548,6 +548,37 @@ namespace RenlaRio
 			this.Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		/// <summary>Unadvises every remaining sink helper and releases the connection point.</summary>
+		private void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					int i = 0;
+					if (0 < count)
+					{
+						do
+						{
+							__TELTANORMoneyField_SinkHelper sinkHelper = (__TELTANORMoneyField_SinkHelper)this.m_aEventSinkHelpers[i];
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							i++;
+						}
+						while (i < count);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
 	}
 
 	internal sealed partial class __TELTANORLabel_EventProvider : __TELTANORLabel_Event, IDisposable
@@ -737,6 +768,37 @@ namespace RenlaRio
 			// twice.
 			this.Finalize();
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>Unadvises every remaining sink helper and releases the connection point.</summary>
+		private void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					int i = 0;
+					if (0 < count)
+					{
+						do
+						{
+							__TELTANORLabel_SinkHelper sinkHelper = (__TELTANORLabel_SinkHelper)this.m_aEventSinkHelpers[i];
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							i++;
+						}
+						while (i < count);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 		}
 	}
 }

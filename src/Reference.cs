@@ -342,6 +342,33 @@ namespace RenlaRio
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+        
+        /// <summary>Unadvises every remaining sink helper and releases the connection point.</summary>
+        private void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int tmpCount = this.m_aEventSinkHelpers.Count;
+                    int cursor = 0;
+                    while ((cursor < tmpCount))
+                    {
+                        __TELTANORMskEdBox_SinkHelper tmpSinkHelper = ((__TELTANORMskEdBox_SinkHelper)(this.m_aEventSinkHelpers[cursor]));
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        cursor = (cursor + 1);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
     }
 
     [ComVisible(false)]
@@ -706,6 +733,33 @@ namespace RenlaRio
             // collector from running it again.
             this.Finalize();
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>Unadvises every remaining sink helper and releases the connection point.</summary>
+        private void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int tmpCount = this.m_aEventSinkHelpers.Count;
+                    int cursor = 0;
+                    while ((cursor < tmpCount))
+                    {
+                        __TELTANORTimeField_SinkHelper tmpSinkHelper = ((__TELTANORTimeField_SinkHelper)(this.m_aEventSinkHelpers[cursor]));
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                        cursor = (cursor + 1);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
     }
 }

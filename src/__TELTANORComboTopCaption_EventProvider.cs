@@ -616,5 +616,25 @@ namespace RenlaRio {
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+        
+        /// <summary>Unadvises every remaining sink helper and releases the connection point.</summary>
+        private void Finalize() {
+            Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    int iMax = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < iMax); i = (i + 1)) {
+                        RenlaRio.__TELTANORComboTopCaption_SinkHelper oEventSinkHelper = ((RenlaRio.__TELTANORComboTopCaption_SinkHelper)(m_aEventSinkHelpers[i]));
+                        m_ConnectionPoint.Unadvise(oEventSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                Monitor.Exit(this);
+            }
+        }
     }
 }

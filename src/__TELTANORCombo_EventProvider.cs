@@ -41,6 +41,26 @@ namespace RenlaRio {
             GC.SuppressFinalize(this);
         }
         
+        /// <summary>Unadvises every remaining sink helper and releases the connection point.</summary>
+        private void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    int helperCount = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < helperCount); index = (index + 1)) {
+                        __TELTANORCombo_SinkHelper sinkHelper = ((__TELTANORCombo_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         // Init Method
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;

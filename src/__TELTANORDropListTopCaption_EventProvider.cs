@@ -496,5 +496,29 @@ internal sealed partial class __TELTANORDropListTopCaption_EventProvider : __TEL
         Finalize();
         GC.SuppressFinalize(this);
     }
+    /// <summary>Unadvises every remaining sink helper and releases the connection point.</summary>
+    private void Finalize()
+    {
+        Monitor.Enter(this);
+        try
+        {
+            if (m_ConnectionPoint != null)
+            {
+                int count = m_aEventSinkHelpers.Count;
+                for (int index = 0; index < count; index++)
+                {
+                    __TELTANORDropListTopCaption_SinkHelper sinkHelper = (__TELTANORDropListTopCaption_SinkHelper)m_aEventSinkHelpers[index];
+                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+        finally
+        {
+            Monitor.Exit(this);
+        }
+    }
 }
 }

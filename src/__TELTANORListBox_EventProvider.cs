@@ -668,5 +668,27 @@ namespace RenlaRio
             // has run.
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>Unadvises every remaining sink helper and releases the connection point.</summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int iIndex = 0;
+                    int iCnt = m_aEventSinkHelpers.Count;
+                    while (iIndex < iCnt)
+                    {
+                        __TELTANORListBox_SinkHelper tempSinkHelper = (__TELTANORListBox_SinkHelper)m_aEventSinkHelpers[iIndex];
+                        m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                        iIndex++;
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
     }
 }
