@@ -3,8 +3,8 @@ namespace RenlaRio {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [ComEventInterface(typeof(__TELTANORChkBox), typeof(__TELTANORChkBox_EventProvider))]
     // Default event set for TELTANORChkBox Control
+    [ComEventInterface(typeof(__TELTANORChkBox), typeof(__TELTANORChkBox_EventProvider))]
     [TypeLibType((short) (0x1090))]
     [Guid("CBFD8F61-E802-11D9-9A24-00055DA5E562")]
     public interface __TELTANORChkBox_Event
@@ -732,8 +732,8 @@ namespace RenlaRio {
         }
     }
 
-    [ComEventInterface(typeof(__TELTANORDateField), typeof(__TELTANORDateField_EventProvider))]
     //  Default event set for TELTANORDateField Control
+    [ComEventInterface(typeof(__TELTANORDateField), typeof(__TELTANORDateField_EventProvider))]
     [TypeLibType((short) (0x1090))]
     [Guid("C980A004-E80A-11D9-9A24-00055DA5E562")]
     public interface __TELTANORDateField_Event
