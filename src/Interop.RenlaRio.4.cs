@@ -645,6 +645,25 @@ namespace RenlaRio
         }
         public void Dispose()
         {
+            // Unadvises every sink still advised and releases the connection point.
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    foreach (__TELTANORDropList_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             // Finalize cannot be called directly from C#, so it is invoked through reflection.
             // Invoking the Object.Finalize MethodInfo dispatches virtually, so any finalizer this
             // type declares runs here.
@@ -1018,6 +1037,25 @@ namespace RenlaRio
         }
         public void Dispose()
         {
+            // Unadvises every sink still advised and releases the connection point.
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    foreach (__TELTANORDateTimeField_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             // Finalize is reached through reflection because C# cannot call it directly. The call
             // dispatches virtually to any finalizer this type declares.
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);

@@ -327,10 +327,29 @@ namespace RenlaRio{[global::System.Diagnostics.DebuggerNonUserCodeAttribute(), g
 			m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)RCWObj;
 		}
 		/// <summary>
-		/// This only suppresses finalization. Sinks are detached solely through the remove methods.
+		/// Unadvises every sink still advised and releases the connection point, then suppresses
+		/// finalization.
 		/// </summary>
 		public void Dispose()
 		{
+			global::System.Threading.Monitor.Enter(this);
+			try
+			{
+				if ( m_ConnectionPoint != null )
+				{
+					foreach ( global::RenlaRio.__TELTANORDatePickTopCaption_SinkHelper tempSinkHelper in m_aEventSinkHelpers )
+					{
+						m_ConnectionPoint.Unadvise( tempSinkHelper.m_dwCookie );
+					}
+					global::System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint );
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				global::System.Threading.Monitor.Exit(this);
+			}
 			global::System.GC.SuppressFinalize(this);
 		}}}
 namespace RenlaRio{[global::System.Diagnostics.DebuggerNonUserCodeAttribute(), global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]internal sealed class __TELTANORMskEdBoxTopCaption_EventProvider:global::RenlaRio.__TELTANORMskEdBoxTopCaption_Event, global::System.IDisposable {private global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;[global::System.Diagnostics.DebuggerStepThrough(), global::System.Diagnostics.DebuggerNonUserCode()]private void Init() { global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
@@ -588,10 +607,28 @@ namespace RenlaRio{[global::System.Diagnostics.DebuggerNonUserCodeAttribute(), g
 			m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)RCWObj;
 		}
 		/// <summary>
-		/// This only suppresses finalization. Advised sinks stay connected until their handlers are
-		/// removed.
+		/// Unadvises every sink still advised and releases the connection point, then suppresses
+		/// finalization.
 		/// </summary>
 		public void Dispose()
 		{
+			global::System.Threading.Monitor.Enter(this);
+			try
+			{
+				if ( m_ConnectionPoint != null )
+				{
+					foreach ( global::RenlaRio.__TELTANORMskEdBoxTopCaption_SinkHelper tempSinkHelper in m_aEventSinkHelpers )
+					{
+						m_ConnectionPoint.Unadvise( tempSinkHelper.m_dwCookie );
+					}
+					global::System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint );
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				global::System.Threading.Monitor.Exit(this);
+			}
 			global::System.GC.SuppressFinalize(this);
 		}}}

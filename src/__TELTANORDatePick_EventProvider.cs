@@ -288,6 +288,24 @@ namespace RenlaRio
 		}
 		public void Dispose()
 		{
+			global::System.Threading.Monitor.Enter(this);
+			try
+			{
+				if ( m_ConnectionPoint != null )
+				{
+					foreach ( global::RenlaRio.__TELTANORDatePick_SinkHelper tempSinkHelper in m_aEventSinkHelpers )
+					{
+						m_ConnectionPoint.Unadvise( tempSinkHelper.m_dwCookie );
+					}
+					global::System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint );
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				global::System.Threading.Monitor.Exit(this);
+			}
 			global::System.GC.SuppressFinalize(this);
 		}
 	}

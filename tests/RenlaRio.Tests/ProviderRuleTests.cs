@@ -1,7 +1,6 @@
 namespace RenlaRio.Tests
 {
     using System;
-    using System.Collections.Generic;
     using System.Linq;
     using System.Reflection;
     using System.Runtime.InteropServices;
@@ -108,15 +107,8 @@ namespace RenlaRio.Tests
             Assert.Single(recorder.Calls);
         }
 
-        /// <summary>The providers whose Dispose runs a teardown.</summary>
-        public static IEnumerable<object[]> WithTeardown => Controls.All.Where(c => !new[]
-        {
-            "TELTANORDatePick", "TELTANORDatePickTopCaption", "TELTANORDateTimeField", "TELTANORDropList",
-            "TELTANORMskEdBoxTopCaption", "TELTANORTextBox", "TELTANORTextBoxTopCaption",
-        }.Contains((string)c[0]));
-
         [Theory]
-        [MemberData(nameof(WithTeardown))]
+        [MemberData(nameof(Controls.All), MemberType = typeof(Controls))]
         public void DisposeLeavesNoSinkAdvised(string name)
         {
             var control = new StandInControl(name);
