@@ -115,14 +115,14 @@ namespace RenlaRio
 		public RenlaRio.__TELTANORDateField_KeyUpEventHandler m_KeyUpDelegate;
 		public RenlaRio.__TELTANORDateField_ValueOutOfRangeEventHandler m_ValueOutOfRangeDelegate;
 		/// <summary>
-		/// state is by ref, so whatever the handler leaves in it is what the caller sees
+		/// userGenerated is by ref, so whatever the handler leaves in it is what the caller sees
 		/// afterwards.
 		/// </summary>
-		public void Change(ref bool state)
+		public void Change(ref bool userGenerated)
 		{
 			if (m_ChangeDelegate != null)
 			{
-				m_ChangeDelegate(ref state);
+				m_ChangeDelegate(ref userGenerated);
 			}
 		}
 		public void KeyDown(ref short keyCode, ref short shift)

@@ -27,11 +27,11 @@ namespace RenlaRio {
         /// Each handler is optional; with no delegate assigned the event is dropped and its ref
         /// arguments go back to the control unchanged.
         /// </summary>
-        public void NoMatch(ref string a) {
+        public void NoMatch(ref string strText) {
             if ((this.m_NoMatchDelegate != null)) {
                 // Arguments are passed by ref so a handler can change them and the control sees
                 // the new values after the call returns.
-                this.m_NoMatchDelegate(ref a);
+                this.m_NoMatchDelegate(ref strText);
             }
             else {
             }
@@ -57,41 +57,41 @@ namespace RenlaRio {
         /// The two shorts are passed on as received; any change the handler makes is written back
         /// to the caller.
         /// </summary>
-        public void KeyDown(ref short a, ref short b) {
+        public void KeyDown(ref short keyCode, ref short shift) {
             if ((this.m_KeyDownDelegate != null)) {
-                this.m_KeyDownDelegate(ref a, ref b);
+                this.m_KeyDownDelegate(ref keyCode, ref shift);
             }
             else {
             }
         }
 
-        public void KeyPress(ref short a) {
+        public void KeyPress(ref short keyAscii) {
             if ((this.m_KeyPressDelegate != null)) {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref keyAscii);
             }
             else {
             }
         }
 
-        public void KeyUp(ref short a, ref short b) {
+        public void KeyUp(ref short keyCode, ref short shift) {
             if ((this.m_KeyUpDelegate != null)) {
-                this.m_KeyUpDelegate(ref a, ref b);
+                this.m_KeyUpDelegate(ref keyCode, ref shift);
             }
             else {
             }
         }
 
-        public void ListItemAdded(ref int a, ref string b) {
+        public void ListItemAdded(ref int itemIndex, ref string item) {
             if ((this.m_ListItemAddedDelegate != null)) {
-                this.m_ListItemAddedDelegate(ref a, ref b);
+                this.m_ListItemAddedDelegate(ref itemIndex, ref item);
             }
             else {
             }
         }
 
-        public void ListItemRemoved(ref int a, ref string b, ref bool c) {
+        public void ListItemRemoved(ref int itemIndex, ref string item, ref bool userGenerated) {
             if ((this.m_ListItemRemovedDelegate != null)) {
-                this.m_ListItemRemovedDelegate(ref a, ref b, ref c);
+                this.m_ListItemRemovedDelegate(ref itemIndex, ref item, ref userGenerated);
             }
             else {
             }
@@ -101,9 +101,9 @@ namespace RenlaRio {
         /// A handler may set the bool before returning; when no handler is set the control gets
         /// back the value it sent.
         /// </summary>
-        public void ListItemRequestAdd(ref string a, ref bool b) {
+        public void ListItemRequestAdd(ref string item, ref bool cancel) {
             if ((this.m_ListItemRequestAddDelegate != null)) {
-                this.m_ListItemRequestAddDelegate(ref a, ref b);
+                this.m_ListItemRequestAddDelegate(ref item, ref cancel);
             }
             else {
             }
@@ -112,17 +112,17 @@ namespace RenlaRio {
         /// <summary>
         /// Both bools come back to the control, changed or not, once the handler returns.
         /// </summary>
-        public void ListItemRequestRemove(ref int a, ref bool b, ref bool c) {
+        public void ListItemRequestRemove(ref int itemIndex, ref bool userGenerated, ref bool cancel) {
             if ((this.m_ListItemRequestRemoveDelegate != null)) {
-                this.m_ListItemRequestRemoveDelegate(ref a, ref b, ref c);
+                this.m_ListItemRequestRemoveDelegate(ref itemIndex, ref userGenerated, ref cancel);
             }
             else {
             }
         }
 
-        public void ItemSelected(ref int a, ref bool b) {
+        public void ItemSelected(ref int itemIndex, ref bool userGenerated) {
             if ((this.m_ItemSelectedDelegate != null)) {
-                this.m_ItemSelectedDelegate(ref a, ref b);
+                this.m_ItemSelectedDelegate(ref itemIndex, ref userGenerated);
             }
             else {
             }

@@ -26,11 +26,11 @@ namespace RenlaRio {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         // Constructor for __TELTANORCombo_EventProvider
-        public __TELTANORCombo_EventProvider(object connectionPointContainer_) {
+        public __TELTANORCombo_EventProvider(object connectionPointContainer) {
             // The cast throws InvalidCastException here if the object does not implement
             // IConnectionPointContainer. Nothing on the control is contacted until the first
             // handler is added.
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer_));
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer));
         }
         
         // Dispose Method

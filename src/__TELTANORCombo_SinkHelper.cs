@@ -71,15 +71,15 @@ namespace RenlaRio {
         /// <summary>
         /// Method NoMatch.
         /// </summary>
-        /// <param name="a">Param a.</param>
-        public void NoMatch(ref string a) {
+        /// <param name="strText">Param strText.</param>
+        public void NoMatch(ref string strText) {
             // The control calls every event method whether or not a .NET handler is attached, so
             // each method checks its delegate first and returns without effect when none is set; a
             // null delegate would otherwise throw back into the COM caller.
             if ((this.m_NoMatchDelegate != null)) {
                 // The string is passed by reference so a handler can replace it, and the new value
                 // flows back to the control through the ref parameter.
-                this.m_NoMatchDelegate(ref a);
+                this.m_NoMatchDelegate(ref strText);
             }
         }
         
@@ -104,99 +104,99 @@ namespace RenlaRio {
         /// <summary>
         /// Method KeyDown.
         /// </summary>
-        /// <param name="a">Param a.</param>
-        /// <param name="b">Param b.</param>
-        public void KeyDown(ref short a, ref short b) {
+        /// <param name="keyCode">Param keyCode.</param>
+        /// <param name="shift">Param shift.</param>
+        public void KeyDown(ref short keyCode, ref short shift) {
             // Both shorts are passed by reference, so any value a handler assigns is what the
             // control sees after the call returns.
             if ((this.m_KeyDownDelegate != null)) {
-                this.m_KeyDownDelegate(ref a, ref b);
+                this.m_KeyDownDelegate(ref keyCode, ref shift);
             }
         }
         
         /// <summary>
         /// Method KeyPress.
         /// </summary>
-        /// <param name="a">Param a.</param>
-        public void KeyPress(ref short a) {
+        /// <param name="keyAscii">Param keyAscii.</param>
+        public void KeyPress(ref short keyAscii) {
             if ((this.m_KeyPressDelegate != null)) {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref keyAscii);
             }
         }
         
         /// <summary>
         /// Method KeyUp.
         /// </summary>
-        /// <param name="a">Param a.</param>
-        /// <param name="b">Param b.</param>
-        public void KeyUp(ref short a, ref short b) {
+        /// <param name="keyCode">Param keyCode.</param>
+        /// <param name="shift">Param shift.</param>
+        public void KeyUp(ref short keyCode, ref short shift) {
             if ((this.m_KeyUpDelegate != null)) {
-                this.m_KeyUpDelegate(ref a, ref b);
+                this.m_KeyUpDelegate(ref keyCode, ref shift);
             }
         }
         
         /// <summary>
         /// Method ListItemAdded.
         /// </summary>
-        /// <param name="a">Param a.</param>
-        /// <param name="b">Param b.</param>
-        public void ListItemAdded(ref int a, ref string b) {
+        /// <param name="itemIndex">Param itemIndex.</param>
+        /// <param name="item">Param item.</param>
+        public void ListItemAdded(ref int itemIndex, ref string item) {
             if ((this.m_ListItemAddedDelegate != null)) {
-                this.m_ListItemAddedDelegate(ref a, ref b);
+                this.m_ListItemAddedDelegate(ref itemIndex, ref item);
             }
         }
         
         /// <summary>
         /// Method ListItemRemoved.
         /// </summary>
-        /// <param name="a">Param a.</param>
-        /// <param name="b">Param b.</param>
-        /// <param name="c">Param c.</param>
-        public void ListItemRemoved(ref int a, ref string b, ref bool c) {
+        /// <param name="itemIndex">Param itemIndex.</param>
+        /// <param name="item">Param item.</param>
+        /// <param name="userGenerated">Param userGenerated.</param>
+        public void ListItemRemoved(ref int itemIndex, ref string item, ref bool userGenerated) {
             // The bool is a ref parameter so a handler can set it and the control reads the result
             // once the call ends.
             if ((this.m_ListItemRemovedDelegate != null)) {
-                this.m_ListItemRemovedDelegate(ref a, ref b, ref c);
+                this.m_ListItemRemovedDelegate(ref itemIndex, ref item, ref userGenerated);
             }
         }
         
         /// <summary>
         /// Method ListItemRequestAdd.
         /// </summary>
-        /// <param name="a">Param a.</param>
-        /// <param name="b">Param b.</param>
-        public void ListItemRequestAdd(ref string a, ref bool b) {
+        /// <param name="item">Param item.</param>
+        /// <param name="cancel">Param cancel.</param>
+        public void ListItemRequestAdd(ref string item, ref bool cancel) {
             // When no handler is attached, both values go back to the control exactly as it sent
             // them.
             if ((this.m_ListItemRequestAddDelegate != null)) {
-                this.m_ListItemRequestAddDelegate(ref a, ref b);
+                this.m_ListItemRequestAddDelegate(ref item, ref cancel);
             }
         }
         
         /// <summary>
         /// Method ListItemRequestRemove.
         /// </summary>
-        /// <param name="a">Param a.</param>
-        /// <param name="b">Param b.</param>
-        /// <param name="c">Param c.</param>
-        public void ListItemRequestRemove(ref int a, ref bool b, ref bool c) {
+        /// <param name="itemIndex">Param itemIndex.</param>
+        /// <param name="userGenerated">Param userGenerated.</param>
+        /// <param name="cancel">Param cancel.</param>
+        public void ListItemRequestRemove(ref int itemIndex, ref bool userGenerated, ref bool cancel) {
             // The two bools are passed by reference, so the handler's answer reaches the control
             // only through them.
             if ((this.m_ListItemRequestRemoveDelegate != null)) {
-                this.m_ListItemRequestRemoveDelegate(ref a, ref b, ref c);
+                this.m_ListItemRequestRemoveDelegate(ref itemIndex, ref userGenerated, ref cancel);
             }
         }
         
         /// <summary>
         /// Method ItemSelected.
         /// </summary>
-        /// <param name="a">Param a.</param>
-        /// <param name="b">Param b.</param>
-        public void ItemSelected(ref int a, ref bool b) {
+        /// <param name="itemIndex">Param itemIndex.</param>
+        /// <param name="userGenerated">Param userGenerated.</param>
+        public void ItemSelected(ref int itemIndex, ref bool userGenerated) {
             // The handler may overwrite the index and the flag, and the control reads both back
             // after the call.
             if ((this.m_ItemSelectedDelegate != null)) {
-                this.m_ItemSelectedDelegate(ref a, ref b);
+                this.m_ItemSelectedDelegate(ref itemIndex, ref userGenerated);
             }
         }
         

@@ -57,13 +57,13 @@ namespace RenlaRio
         /// <summary>
         /// If the KeyDown event in the native code is fired this method in the event handler class will get called
         /// </summary>
-        public void KeyDown(ref short a, ref short b)
+        public void KeyDown(ref short keyCode, ref short shift)
         {
             // The ref arguments let a handler change the values the native control sees after the
             // call; when no delegate is attached they pass back untouched.
             if (m_KeyDownDelegate != null)
             {
-                m_KeyDownDelegate(ref  a, ref  b);
+                m_KeyDownDelegate(ref  keyCode, ref  shift);
 
                 return;
             }
@@ -72,13 +72,13 @@ namespace RenlaRio
         /// <summary>
         /// If the KeyPress event in the native code is fired this method in the event handler class will get called
         /// </summary>
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short keyAscii)
         {
             // As with KeyDown, a handler may rewrite the key value in place and the control reads
             // it back on return.
             if (m_KeyPressDelegate != null)
             {
-                m_KeyPressDelegate(ref  a);
+                m_KeyPressDelegate(ref  keyAscii);
 
                 return;
             }
@@ -87,11 +87,11 @@ namespace RenlaRio
         /// <summary>
         /// If the KeyUp event in the native code is fired this method in the event handler class will get called
         /// </summary>
-        public void KeyUp(ref short a, ref short b)
+        public void KeyUp(ref short keyCode, ref short shift)
         {
             if (m_KeyUpDelegate != null)
             {
-                m_KeyUpDelegate(ref  a, ref  b);
+                m_KeyUpDelegate(ref  keyCode, ref  shift);
 
                 return;
             }
@@ -100,13 +100,13 @@ namespace RenlaRio
         /// <summary>
         /// If the DateError event in the native code is fired this method in the event handler class will get called
         /// </summary>
-        public void DateError(ref bool a, string b)
+        public void DateError(ref bool keepFocus, string reason)
         {
             // The native caller gets back through the ref flag whatever the handler leaves in it;
             // with no handler attached it comes back unchanged.
             if (m_DateErrorDelegate != null)
             {
-                m_DateErrorDelegate(ref  a, b);
+                m_DateErrorDelegate(ref  keepFocus, reason);
 
                 return;
             }

@@ -27,13 +27,13 @@ namespace RenlaRio
         /// </summary>
         public int m_dwCookie;
         
-        public void Change(ref bool value)
+        public void Change(ref bool userGenerated)
         {
             // With no handler assigned the event is dropped and the arguments return unchanged.
             if ((this.m_ChangeDelegate != null))
             {
                 // Arguments pass by ref, so a handler's changes flow back to the control.
-                this.m_ChangeDelegate(ref value);
+                this.m_ChangeDelegate(ref userGenerated);
                 return;
             }
         }

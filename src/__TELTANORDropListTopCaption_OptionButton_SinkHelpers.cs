@@ -78,11 +78,11 @@ namespace RenlaRio
 			}
 		}
 	
-		public void ListItemRemoved(ref int listIndex, ref string itemText, ref bool flag)
+		public void ListItemRemoved(ref int listIndex, ref string itemText, ref bool userGenerated)
 		{
 			if (m_ListItemRemovedDelegate != null)
 			{
-				m_ListItemRemovedDelegate(ref listIndex, ref itemText, ref flag);
+				m_ListItemRemovedDelegate(ref listIndex, ref itemText, ref userGenerated);
 				return;
 			}
 		}
@@ -100,24 +100,24 @@ namespace RenlaRio
 			}
 		}
 	
-		public void ListItemRequestRemove(ref int listIndex, ref bool cancel, ref bool flag)
+		public void ListItemRequestRemove(ref int listIndex, ref bool userGenerated, ref bool cancel)
 		{
 			if (m_ListItemRequestRemoveDelegate != null)
 			{
-				m_ListItemRequestRemoveDelegate(ref listIndex, ref cancel, ref flag);
+				m_ListItemRequestRemoveDelegate(ref listIndex, ref userGenerated, ref cancel);
 				return;
 			}
 		}
 	
 		/// <summary>
-		/// Both arguments go to the handler by ref, so a handler may change the index or set
-		/// cancel, and the control reads those values back.
+		/// Both arguments go to the handler by ref, so a handler may change the index or
+		/// userGenerated, and the control reads those values back.
 		/// </summary>
-		public void ItemSelected(ref int listIndex, ref bool cancel)
+		public void ItemSelected(ref int listIndex, ref bool userGenerated)
 		{
 			if (m_ItemSelectedDelegate != null)
 			{
-				m_ItemSelectedDelegate(ref listIndex, ref cancel);
+				m_ItemSelectedDelegate(ref listIndex, ref userGenerated);
 				return;
 			}
 		}

@@ -77,11 +77,11 @@ namespace RenlaRio
         /// Passed by reference, so a handler's change to the flag reaches the control that raised
         /// the event.
         /// </summary>
-        public void Change(ref bool a)
+        public void Change(ref bool userGenerated)
         {
             if (this.m_ChangeDelegate != null)
             {
-                this.m_ChangeDelegate(ref a);
+                this.m_ChangeDelegate(ref userGenerated);
             }
         }
 
@@ -89,43 +89,43 @@ namespace RenlaRio
         /// Both values are forwarded by reference; whatever the handler leaves in them is what the
         /// control gets back.
         /// </summary>
-        public void KeyDown(ref short a, ref short b)
+        public void KeyDown(ref short keyCode, ref short shift)
         {
             if (this.m_KeyDownDelegate != null)
             {
-                this.m_KeyDownDelegate(ref a, ref b);
+                this.m_KeyDownDelegate(ref keyCode, ref shift);
             }
         }
 
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short keyAscii)
         {
             if (this.m_KeyPressDelegate != null)
             {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref keyAscii);
             }
         }
 
-        public void KeyUp(ref short a, ref short b)
+        public void KeyUp(ref short keyCode, ref short shift)
         {
             if (this.m_KeyUpDelegate != null)
             {
-                this.m_KeyUpDelegate(ref a, ref b);
+                this.m_KeyUpDelegate(ref keyCode, ref shift);
             }
         }
 
-        public void SpinUp(ref bool a)
+        public void SpinUp(ref bool cancel)
         {
             if (this.m_SpinUpDelegate != null)
             {
-                this.m_SpinUpDelegate(ref a);
+                this.m_SpinUpDelegate(ref cancel);
             }
         }
 
-        public void SpinDown(ref bool a)
+        public void SpinDown(ref bool cancel)
         {
             if (this.m_SpinDownDelegate != null)
             {
-                this.m_SpinDownDelegate(ref a);
+                this.m_SpinDownDelegate(ref cancel);
             }
         }
 
@@ -133,11 +133,11 @@ namespace RenlaRio
         /// The value arrives as an untyped object and goes to the handler unchecked, along with a
         /// flag the handler may change.
         /// </summary>
-        public void ValueOutOfRange(ref object a, ref bool b)
+        public void ValueOutOfRange(ref object value, ref bool cancelDefaultBehavior)
         {
             if (this.m_ValueOutOfRangeDelegate != null)
             {
-                this.m_ValueOutOfRangeDelegate(ref a, ref b);
+                this.m_ValueOutOfRangeDelegate(ref value, ref cancelDefaultBehavior);
             }
         }
     }

@@ -43,7 +43,7 @@ namespace RenlaRio
         /// </summary>
         public int m_dwCookie;
         
-        public void KeyDown(ref short a, ref short b)
+        public void KeyDown(ref short keyCode, ref short shift)
         {
             // The delegate field is read twice, once for the check and once for the call; if
             // another thread clears it in between, the call throws. Copying it to a local first
@@ -52,103 +52,103 @@ namespace RenlaRio
             {
                 // Arguments are passed by reference, so a handler that writes to them changes the
                 // values the control sees after the call returns.
-                this.m_KeyDownDelegate(ref a, ref b);
+                this.m_KeyDownDelegate(ref keyCode, ref shift);
             }
         }
         
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short keyAscii)
         {
             if ((this.m_KeyPressDelegate != null))
             {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref keyAscii);
             }
         }
         
-        public void KeyUp(ref short a, ref short b)
+        public void KeyUp(ref short keyCode, ref short shift)
         {
             if ((this.m_KeyUpDelegate != null))
             {
-                this.m_KeyUpDelegate(ref a, ref b);
+                this.m_KeyUpDelegate(ref keyCode, ref shift);
             }
         }
         
-        public void ListItemAdded(ref int a, ref string b)
+        public void ListItemAdded(ref int itemIndex, ref string item)
         {
             if ((this.m_ListItemAddedDelegate != null))
             {
-                this.m_ListItemAddedDelegate(ref a, ref b);
+                this.m_ListItemAddedDelegate(ref itemIndex, ref item);
             }
         }
         
-        public void ListItemRemoved(ref int a, ref string b, ref bool c)
+        public void ListItemRemoved(ref int itemIndex, ref string item, ref bool userGenerated)
         {
             // The trailing bool, like those in the request events below, is by reference, so the
             // handler's value travels back to the control when the call returns.
             if ((this.m_ListItemRemovedDelegate != null))
             {
-                this.m_ListItemRemovedDelegate(ref a, ref b, ref c);
+                this.m_ListItemRemovedDelegate(ref itemIndex, ref item, ref userGenerated);
             }
         }
         
-        public void ListItemRequestAdd(ref string a, ref bool b)
+        public void ListItemRequestAdd(ref string item, ref bool cancel)
         {
             if ((this.m_ListItemRequestAddDelegate != null))
             {
-                this.m_ListItemRequestAddDelegate(ref a, ref b);
+                this.m_ListItemRequestAddDelegate(ref item, ref cancel);
             }
         }
         
-        public void ListItemRequestEdit(ref int a, ref bool b)
+        public void ListItemRequestEdit(ref int itemIndex, ref bool userGenerated)
         {
             if ((this.m_ListItemRequestEditDelegate != null))
             {
-                this.m_ListItemRequestEditDelegate(ref a, ref b);
+                this.m_ListItemRequestEditDelegate(ref itemIndex, ref userGenerated);
             }
         }
         
-        public void ListItemRequestRemove(ref int a, ref bool b, ref bool c)
+        public void ListItemRequestRemove(ref int itemIndex, ref bool userGenerated, ref bool cancel)
         {
             if ((this.m_ListItemRequestRemoveDelegate != null))
             {
-                this.m_ListItemRequestRemoveDelegate(ref a, ref b, ref c);
+                this.m_ListItemRequestRemoveDelegate(ref itemIndex, ref userGenerated, ref cancel);
             }
         }
         
-        public void ItemSelected(ref int a, ref bool b)
+        public void ItemSelected(ref int itemIndex, ref bool userGenerated)
         {
             if ((this.m_ItemSelectedDelegate != null))
             {
-                this.m_ItemSelectedDelegate(ref a, ref b);
+                this.m_ItemSelectedDelegate(ref itemIndex, ref userGenerated);
             }
         }
         
         /// <summary>
         /// Both mouse events carry two shorts followed by two floats, passed through in that order.
         /// </summary>
-        public void MouseUp(ref short a, ref short b, ref float c, ref float d)
+        public void MouseUp(ref short button, ref short shift, ref float x, ref float y)
         {
             if ((this.m_MouseUpDelegate != null))
             {
-                this.m_MouseUpDelegate(ref a, ref b, ref c, ref d);
+                this.m_MouseUpDelegate(ref button, ref shift, ref x, ref y);
             }
         }
         
-        public void MouseDown(ref short a, ref short b, ref float c, ref float d)
+        public void MouseDown(ref short button, ref short shift, ref float x, ref float y)
         {
             if ((this.m_MouseDownDelegate != null))
             {
-                this.m_MouseDownDelegate(ref a, ref b, ref c, ref d);
+                this.m_MouseDownDelegate(ref button, ref shift, ref x, ref y);
             }
         }
         
         /// <summary>
         /// With no handler assigned, the event is dropped silently and the control gets no error.
         /// </summary>
-        public void DblClick(ref int a)
+        public void DblClick(ref int itemIndex)
         {
             if ((this.m_DblClickDelegate != null))
             {
-                this.m_DblClickDelegate(ref a);
+                this.m_DblClickDelegate(ref itemIndex);
             }
         }
         
@@ -209,27 +209,27 @@ namespace RenlaRio
         /// Key values are by-reference shorts; whatever the handler writes into them is returned to
         /// the control.
         /// </summary>
-        public void KeyDown(ref short a, ref short b)
+        public void KeyDown(ref short keyCode, ref short shift)
         {
             if ((this.m_KeyDownDelegate != null))
             {
-                this.m_KeyDownDelegate(ref a, ref b);
+                this.m_KeyDownDelegate(ref keyCode, ref shift);
             }
         }
         
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short keyAscii)
         {
             if ((this.m_KeyPressDelegate != null))
             {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref keyAscii);
             }
         }
         
-        public void KeyUp(ref short a, ref short b)
+        public void KeyUp(ref short keyCode, ref short shift)
         {
             if ((this.m_KeyUpDelegate != null))
             {
-                this.m_KeyUpDelegate(ref a, ref b);
+                this.m_KeyUpDelegate(ref keyCode, ref shift);
             }
         }
         

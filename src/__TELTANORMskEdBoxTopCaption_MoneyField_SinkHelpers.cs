@@ -78,13 +78,13 @@ namespace RenlaRio
 		public __TELTANORMoneyField_SpinDownEventHandler m_SpinDownDelegate;
 		public __TELTANORMoneyField_ValueOutOfRangeEventHandler m_ValueOutOfRangeDelegate;
 		/// <summary>
-		/// A handler that sets cancel to true hands that value back to the component; with no
-		/// handler, cancel keeps what the component passed in.
+		/// A handler that sets userGenerated hands that value back to the component; with no
+		/// handler, userGenerated keeps what the component passed in.
 		/// </summary>
-		public void Change(ref bool cancel)
+		public void Change(ref bool userGenerated)
 		{
 			if (m_ChangeDelegate != null)
-				m_ChangeDelegate(ref cancel);
+				m_ChangeDelegate(ref userGenerated);
 		}
 
 		public void KeyDown(ref System.Int16 keyCode, ref System.Int16 shift)

@@ -30,24 +30,24 @@ namespace RenlaRio
     /// The short arguments are passed by ref, so values the handler assigns are returned to the
     /// control.
     /// </summary>
-    public void KeyDown(ref short a, ref short b)
+    public void KeyDown(ref short keyCode, ref short shift)
     {
       if (this.m_KeyDownDelegate != null)
-        this.m_KeyDownDelegate(ref a, ref b);
+        this.m_KeyDownDelegate(ref keyCode, ref shift);
       return;
     }
 
-    public void KeyPress(ref short a)
+    public void KeyPress(ref short keyAscii)
     {
       if (this.m_KeyPressDelegate != null)
-        this.m_KeyPressDelegate(ref a);
+        this.m_KeyPressDelegate(ref keyAscii);
       return;
     }
 
-    public void KeyUp(ref short a, ref short b)
+    public void KeyUp(ref short keyCode, ref short shift)
     {
       if (this.m_KeyUpDelegate != null)
-        this.m_KeyUpDelegate(ref a, ref b);
+        this.m_KeyUpDelegate(ref keyCode, ref shift);
       return;
     }
 

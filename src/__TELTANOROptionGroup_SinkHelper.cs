@@ -18,24 +18,24 @@ namespace RenlaRio
     public __TELTANOROptionGroup_KeyPressEventHandler m_KeyPressDelegate;
     public __TELTANOROptionGroup_KeyUpEventHandler m_KeyUpDelegate;
     public __TELTANOROptionGroup_ItemCheckEventHandler m_ItemCheckDelegate;
-    public void KeyDown(ref short a, ref short b)
+    public void KeyDown(ref short keyCode, ref short shift)
     {
       if (this.m_KeyDownDelegate != null)
-        this.m_KeyDownDelegate(ref a, ref b);
+        this.m_KeyDownDelegate(ref keyCode, ref shift);
       return;
     }
 
-    public void KeyPress(ref short a)
+    public void KeyPress(ref short keyAscii)
     {
       if (this.m_KeyPressDelegate != null)
-        this.m_KeyPressDelegate(ref a);
+        this.m_KeyPressDelegate(ref keyAscii);
       return;
     }
 
-    public void KeyUp(ref short a, ref short b)
+    public void KeyUp(ref short keyCode, ref short shift)
     {
       if (this.m_KeyUpDelegate != null)
-        this.m_KeyUpDelegate(ref a, ref b);
+        this.m_KeyUpDelegate(ref keyCode, ref shift);
       return;
     }
 
@@ -43,10 +43,10 @@ namespace RenlaRio
     /// Both arguments are by ref, so a handler's changes to the int or the bool go back to the
     /// control.
     /// </summary>
-    public void ItemCheck(ref int a, ref bool b)
+    public void ItemCheck(ref int itemIndex, ref bool userGenerated)
     {
       if (this.m_ItemCheckDelegate != null)
-        this.m_ItemCheckDelegate(ref a, ref b);
+        this.m_ItemCheckDelegate(ref itemIndex, ref userGenerated);
       return;
     }
 

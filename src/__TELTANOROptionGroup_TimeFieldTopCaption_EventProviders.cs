@@ -267,9 +267,9 @@ namespace RenlaRio
         /// The argument must implement IConnectionPointContainer. Otherwise the cast throws
         /// InvalidCastException here rather than at the first add.
         /// </summary>
-        public __TELTANOROptionGroup_EventProvider(object a)
+        public __TELTANOROptionGroup_EventProvider(object container)
         {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
         /// <summary>
@@ -614,9 +614,9 @@ namespace RenlaRio
         /// A non-container argument fails the cast here with InvalidCastException before any
         /// handler is added.
         /// </summary>
-        public __TELTANORTimeFieldTopCaption_EventProvider(object a)
+        public __TELTANORTimeFieldTopCaption_EventProvider(object container)
         {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
         /// <summary>

@@ -24,45 +24,45 @@ namespace RenlaRio
 
 		public RenlaRio.__TELTANORPhoneField_KeyUpEventHandler m_KeyUpDelegate;
 
-		public void Change(ref bool a)
+		public void Change(ref bool userGenerated)
 		{
 			if (m_ChangeDelegate != null) 
 			{
 				// Arguments are passed by ref so a handler can change them and the new values go
 				// back to the control.
-				m_ChangeDelegate(ref a);
+				m_ChangeDelegate(ref userGenerated);
 			}
 		} // Change()
 
-		public void DescItemSelected(ref int a, ref bool b)
+		public void DescItemSelected(ref int itemIndex, ref bool userGenerated)
 		{
 			if (m_DescItemSelectedDelegate != null) 
 			{
-				m_DescItemSelectedDelegate(ref a, ref b);
+				m_DescItemSelectedDelegate(ref itemIndex, ref userGenerated);
 			}
 		} // DescItemSelected()
 
-		public void KeyDown(ref short a, ref short b)
+		public void KeyDown(ref short keyCode, ref short shift)
 		{
 			if (m_KeyDownDelegate != null) 
 			{
-				m_KeyDownDelegate(ref a, ref b);
+				m_KeyDownDelegate(ref keyCode, ref shift);
 			}
 		} // KeyDown()
 
-		public void KeyPress(ref short a)
+		public void KeyPress(ref short keyAscii)
 		{
 			if (m_KeyPressDelegate != null) 
 			{
-				m_KeyPressDelegate(ref a);
+				m_KeyPressDelegate(ref keyAscii);
 			}
 		} // KeyPress()
 
-		public void KeyUp(ref short a, ref short b)
+		public void KeyUp(ref short keyCode, ref short shift)
 		{
 			if (m_KeyUpDelegate != null) 
 			{
-				m_KeyUpDelegate(ref a, ref b);
+				m_KeyUpDelegate(ref keyCode, ref shift);
 			}
 		} // KeyUp()
 
@@ -112,36 +112,36 @@ namespace RenlaRio
 			}
 		} // Change()
 
-		public void KeyDown(ref short a, ref short b)
+		public void KeyDown(ref short keyCode, ref short shift)
 		{
 			if (m_KeyDownDelegate != null) 
 			{
-				m_KeyDownDelegate(ref a, ref b);
+				m_KeyDownDelegate(ref keyCode, ref shift);
 			}
 		} // KeyDown()
 
-		public void KeyPress(ref short a)
+		public void KeyPress(ref short keyAscii)
 		{
 			if (m_KeyPressDelegate != null) 
 			{
-				m_KeyPressDelegate(ref a);
+				m_KeyPressDelegate(ref keyAscii);
 			}
 		} // KeyPress()
 
-		public void KeyUp(ref short a, ref short b)
+		public void KeyUp(ref short keyCode, ref short shift)
 		{
 			if (m_KeyUpDelegate != null) 
 			{
-				m_KeyUpDelegate(ref a, ref b);
+				m_KeyUpDelegate(ref keyCode, ref shift);
 			}
 		} // KeyUp()
 
-		public void DateError(ref bool a, string b)
+		public void DateError(ref bool keepFocus, string reason)
 		{
 			if (m_DateErrorDelegate != null) 
 			{
-				// Only a is by ref and can be set by the handler; b goes one way.
-				m_DateErrorDelegate(ref a, b);
+				// Only keepFocus is by ref and can be set by the handler; reason goes one way.
+				m_DateErrorDelegate(ref keepFocus, reason);
 			}
 		} // DateError()
 

@@ -194,14 +194,14 @@ namespace RenlaRio
 		public __TELTANORDropList_ListItemRemovedEventHandler m_ListItemRemovedDelegate;
 		
 		/// <summary>
-		/// The cancel flag is passed by reference and left as the control sent it when no handler
+		/// The userGenerated flag is passed by reference and left as the control sent it when no handler
 		/// is attached, so the control's default decides the outcome.
 		/// </summary>
-		public void ListItemRemoved(ref int itemIndex, ref string itemText, ref bool cancel)
+		public void ListItemRemoved(ref int itemIndex, ref string itemText, ref bool userGenerated)
 		{
             if ((m_ListItemRemovedDelegate != null))
             {
-                m_ListItemRemovedDelegate(ref itemIndex, ref itemText, ref cancel);
+                m_ListItemRemovedDelegate(ref itemIndex, ref itemText, ref userGenerated);
             }
 		}
 		
@@ -228,14 +228,14 @@ namespace RenlaRio
 		public __TELTANORDropList_ListItemRequestRemoveEventHandler m_ListItemRequestRemoveDelegate;
 		
 		/// <summary>
-		/// Cancel and forceDelete are both returned through ref parameters, so a handler can veto
-		/// the removal or force it; with no handler both keep the control's values.
+		/// userGenerated and cancel are both returned through ref parameters, so a handler can veto
+		/// the removal; with no handler both keep the control's values.
 		/// </summary>
-		public void ListItemRequestRemove(ref int itemIndex, ref bool cancel, ref bool forceDelete)
+		public void ListItemRequestRemove(ref int itemIndex, ref bool userGenerated, ref bool cancel)
 		{
             if ((m_ListItemRequestRemoveDelegate != null))
             {
-                m_ListItemRequestRemoveDelegate(ref itemIndex, ref cancel, ref forceDelete);
+                m_ListItemRequestRemoveDelegate(ref itemIndex, ref userGenerated, ref cancel);
             }
 		}
 		
@@ -245,14 +245,14 @@ namespace RenlaRio
 		public __TELTANORDropList_ItemSelectedEventHandler m_ItemSelectedDelegate;
 		
 		/// <summary>
-		/// A handler may set cancel to refuse the selection; with no handler, cancel and the index
-		/// stay as the control sent them.
+		/// A handler may change userGenerated or the index; with no handler, both stay as the
+		/// control sent them.
 		/// </summary>
-		public void ItemSelected(ref int itemIndex, ref bool cancel)
+		public void ItemSelected(ref int itemIndex, ref bool userGenerated)
 		{
             if ((m_ItemSelectedDelegate != null))
             {
-                m_ItemSelectedDelegate(ref itemIndex, ref cancel);
+                m_ItemSelectedDelegate(ref itemIndex, ref userGenerated);
             }
 		}
 		

@@ -325,12 +325,12 @@ namespace RenlaRio
 
 
         /// <summary>
-        /// The cast throws if pointerContainer is not an IConnectionPointContainer. Nothing is
+        /// The cast throws if container is not an IConnectionPointContainer. Nothing is
         /// connected until the first add.
         /// </summary>
-        public __TELTANORTextBoxTopCaption_EventProvider(Object pointerContainer)
+        public __TELTANORTextBoxTopCaption_EventProvider(Object container)
         {
-            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pointerContainer;
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         /// <summary>

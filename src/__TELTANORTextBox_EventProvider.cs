@@ -323,12 +323,12 @@ namespace RenlaRio
 
 
         /// <summary>
-        /// The cast throws unless pointerContainer implements IConnectionPointContainer. No
+        /// The cast throws unless container implements IConnectionPointContainer. No
         /// connection is made until the first add.
         /// </summary>
-        public __TELTANORTextBox_EventProvider(Object pointerContainer)
+        public __TELTANORTextBox_EventProvider(Object container)
         {
-            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pointerContainer;
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         /// <summary>

@@ -26,11 +26,11 @@ namespace RenlaRio
 		/// Arguments are passed by ref so a handler can change the value seen by the control when
 		/// the call returns.
 		/// </summary>
-		public void Change(ref bool value)
+		public void Change(ref bool userGenerated)
 		{
 			if(m_ChangeDelegate != null)
 			{
-				m_ChangeDelegate(ref value); return;
+				m_ChangeDelegate(ref userGenerated); return;
 			}
 		}
 
@@ -62,11 +62,11 @@ namespace RenlaRio
 		/// A handler may rewrite the rejected value or set the flag; with no handler both return
 		/// unchanged.
 		/// </summary>
-		public void ValueOutOfRange(ref object value,ref bool flag)
+		public void ValueOutOfRange(ref object value,ref bool cancelDefaultBehavior)
 		{
 			if(m_ValueOutOfRangeDelegate != null)
 			{
-				m_ValueOutOfRangeDelegate(ref value,ref flag); return;
+				m_ValueOutOfRangeDelegate(ref value,ref cancelDefaultBehavior); return;
 			}
 		}
 		

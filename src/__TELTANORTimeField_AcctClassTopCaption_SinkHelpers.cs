@@ -31,37 +31,37 @@ namespace RenlaRio
         /// Arguments are passed by ref so a handler's changes to them reach the COM caller after
         /// the call returns.
         /// </summary>
-        public void Change(ref bool a)
+        public void Change(ref bool userGenerated)
         {
             if ((this.m_ChangeDelegate != null))
             {
                 // Invokes the delegate as read here. The null check and the call read the field
                 // separately, so if another thread clears the field between them the call fails.
-                this.m_ChangeDelegate(ref a);
+                this.m_ChangeDelegate(ref userGenerated);
             }
         }
         
-        public void KeyDown(ref short a, ref short b)
+        public void KeyDown(ref short keyCode, ref short shift)
         {
             if ((this.m_KeyDownDelegate != null))
             {
-                this.m_KeyDownDelegate(ref a, ref b);
+                this.m_KeyDownDelegate(ref keyCode, ref shift);
             }
         }
         
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short keyAscii)
         {
             if ((this.m_KeyPressDelegate != null))
             {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref keyAscii);
             }
         }
         
-        public void KeyUp(ref short a, ref short b)
+        public void KeyUp(ref short keyCode, ref short shift)
         {
             if ((this.m_KeyUpDelegate != null))
             {
-                this.m_KeyUpDelegate(ref a, ref b);
+                this.m_KeyUpDelegate(ref keyCode, ref shift);
             }
         }
         
@@ -70,12 +70,12 @@ namespace RenlaRio
         /// it passes the new value back to the control, as it does with the bool.
         /// </summary>
         public void ValueOutOfRange(
-                    ref object a, 
-                    ref bool b)
+                    ref object value, 
+                    ref bool cancelDefaultBehavior)
         {
             if ((this.m_ValueOutOfRangeDelegate != null))
             {
-                this.m_ValueOutOfRangeDelegate(ref a, ref b);
+                this.m_ValueOutOfRangeDelegate(ref value, ref cancelDefaultBehavior);
             }
         }
         
@@ -147,30 +147,30 @@ namespace RenlaRio
         /// Both the index and the text are by ref, so a handler can change either and the change
         /// goes back to the control.
         /// </summary>
-        public void ListItemAdded(ref int a, ref string b)
+        public void ListItemAdded(ref int itemIndex, ref string item)
         {
             if ((this.m_ListItemAddedDelegate != null))
             {
-                this.m_ListItemAddedDelegate(ref a, ref b);
+                this.m_ListItemAddedDelegate(ref itemIndex, ref item);
             }
         }
         
         public void ListItemRemoved(
-                    ref int a, 
-                    ref string b, 
-                    ref bool c)
+                    ref int itemIndex, 
+                    ref string item, 
+                    ref bool userGenerated)
         {
             if ((this.m_ListItemRemovedDelegate != null))
             {
-                this.m_ListItemRemovedDelegate(ref a, ref b, ref c);
+                this.m_ListItemRemovedDelegate(ref itemIndex, ref item, ref userGenerated);
             }
         }
         
-        public void ListItemRequestAdd(ref string a, ref bool b)
+        public void ListItemRequestAdd(ref string item, ref bool cancel)
         {
             if ((this.m_ListItemRequestAddDelegate != null))
             {
-                this.m_ListItemRequestAddDelegate(ref a, ref b);
+                this.m_ListItemRequestAddDelegate(ref item, ref cancel);
             }
         }
         
@@ -179,37 +179,37 @@ namespace RenlaRio
         /// control, not from this forwarding code.
         /// </summary>
         public void ListItemRequestRemove(
-                    ref int a, 
-                    ref bool b, 
-                    ref bool c)
+                    ref int itemIndex, 
+                    ref bool userGenerated, 
+                    ref bool cancel)
         {
             if ((this.m_ListItemRequestRemoveDelegate != null))
             {
-                this.m_ListItemRequestRemoveDelegate(ref a, ref b, ref c);
+                this.m_ListItemRequestRemoveDelegate(ref itemIndex, ref userGenerated, ref cancel);
             }
         }
         
-        public void ItemSelected(ref int a, ref bool b)
+        public void ItemSelected(ref int itemIndex, ref bool userGenerated)
         {
             if ((this.m_ItemSelectedDelegate != null))
             {
-                this.m_ItemSelectedDelegate(ref a, ref b);
+                this.m_ItemSelectedDelegate(ref itemIndex, ref userGenerated);
             }
         }
         
-        public void WidthChange(ref int a)
+        public void WidthChange(ref int lngWidth)
         {
             if ((this.m_WidthChangeDelegate != null))
             {
-                this.m_WidthChangeDelegate(ref a);
+                this.m_WidthChangeDelegate(ref lngWidth);
             }
         }
         
-        public void HeightChange(ref int a)
+        public void HeightChange(ref int lngHeight)
         {
             if ((this.m_HeightChangeDelegate != null))
             {
-                this.m_HeightChangeDelegate(ref a);
+                this.m_HeightChangeDelegate(ref lngHeight);
             }
         }
         
@@ -245,27 +245,27 @@ namespace RenlaRio
             }
         }
         
-        public void KeyDown(ref short a, ref short b)
+        public void KeyDown(ref short keyCode, ref short shift)
         {
             if ((this.m_KeyDownDelegate != null))
             {
-                this.m_KeyDownDelegate(ref a, ref b);
+                this.m_KeyDownDelegate(ref keyCode, ref shift);
             }
         }
         
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short keyAscii)
         {
             if ((this.m_KeyPressDelegate != null))
             {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref keyAscii);
             }
         }
         
-        public void KeyUp(ref short a, ref short b)
+        public void KeyUp(ref short keyCode, ref short shift)
         {
             if ((this.m_KeyUpDelegate != null))
             {
-                this.m_KeyUpDelegate(ref a, ref b);
+                this.m_KeyUpDelegate(ref keyCode, ref shift);
             }
         }
         
@@ -281,11 +281,11 @@ namespace RenlaRio
         /// A DateTime is marshaled through COM here even though the event is named for focus. It is
         /// passed by ref, so the handler can replace it.
         /// </summary>
-        public void AcctGotFocus(ref System.DateTime a)
+        public void AcctGotFocus(ref System.DateTime datLastCheck)
         {
             if ((this.m_AcctGotFocusDelegate != null))
             {
-                this.m_AcctGotFocusDelegate(ref a);
+                this.m_AcctGotFocusDelegate(ref datLastCheck);
             }
         }
         
