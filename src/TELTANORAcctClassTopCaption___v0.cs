@@ -32,13 +32,13 @@ namespace RenlaRio
     /// are by reference and may be altered on return.
     /// </summary>
     [DispId(1610809396)]
-    bool Contains([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Value, [In, Out, Optional, DefaultParameterValue(TELTANORUser.TELTANOR_ListBoxSearchType.TELTANOR_ListSearch_Anywhere)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [In, Out, Optional, DefaultParameterValue(-1)] ref int StartPos);
+    bool Contains([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Value, [In, Out, Optional, DefaultParameterValue((TELTANORUser.TELTANOR_ListBoxSearchType)0)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [In, Out, Optional, DefaultParameterValue(-1)] ref int StartPos);
 
     /// <summary>
     /// Takes the same arguments and defaults as Contains but returns a position instead of a flag.
     /// </summary>
     [DispId(1610809397)]
-    int IndexOf([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Value, [In, Out, Optional, DefaultParameterValue(TELTANORUser.TELTANOR_ListBoxSearchType.TELTANOR_ListSearch_Anywhere)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [In, Out, Optional, DefaultParameterValue(-1)] ref int StartPos);
+    int IndexOf([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Value, [In, Out, Optional, DefaultParameterValue((TELTANORUser.TELTANOR_ListBoxSearchType)0)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [In, Out, Optional, DefaultParameterValue(-1)] ref int StartPos);
 
     [DispId(1610809398)]
     Array ListAsArray();

@@ -94,15 +94,15 @@ namespace RenlaRio {
         [DispId(1610809396)]
         public virtual extern void ClearSelection();
         /// <summary>
-        /// When omitted, FindType is qxpBeginningSearch and StartPos is -1. IndexOf below uses the
+        /// When omitted, FindType is 0 and StartPos is -1. IndexOf below uses the
         /// same defaults, so the two calls agree when called with the same arguments.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(1610809397)]
-        public virtual extern bool Contains([MarshalAs(UnmanagedType.BStr), In, Out] ref string Value, [Optional, DefaultParameterValue(TELTANORUser.TELTANOR_ListBoxSearchType.qxpBeginningSearch), In, Out] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [Optional, DefaultParameterValue(-1), In, Out] ref int StartPos);
+        public virtual extern bool Contains([MarshalAs(UnmanagedType.BStr), In, Out] ref string Value, [Optional, DefaultParameterValue((TELTANORUser.TELTANOR_ListBoxSearchType)0), In, Out] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [Optional, DefaultParameterValue(-1), In, Out] ref int StartPos);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(1610809398)]
-        public virtual extern int IndexOf([MarshalAs(UnmanagedType.BStr), In, Out] ref string Value, [Optional, DefaultParameterValue(TELTANORUser.TELTANOR_ListBoxSearchType.qxpBeginningSearch), In, Out] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [Optional, DefaultParameterValue(-1), In, Out] ref int StartPos);
+        public virtual extern int IndexOf([MarshalAs(UnmanagedType.BStr), In, Out] ref string Value, [Optional, DefaultParameterValue((TELTANORUser.TELTANOR_ListBoxSearchType)0), In, Out] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [Optional, DefaultParameterValue(-1), In, Out] ref int StartPos);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(1610809399)]
         public virtual extern Array ListAsArray();
@@ -232,20 +232,20 @@ namespace RenlaRio {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Cls();
         /// <summary>
-        /// EndPointOption defaults to qcdBothEndPoints. Color is an optional VARIANT, and when it
+        /// EndPointOption defaults to 2. Color is an optional VARIANT, and when it
         /// is left out, C# passes Type.Missing so the control treats it as not supplied. The
         /// drawing calls below follow the same rule.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void DrawBox([In, Out] ref float X1, [In, Out] ref float Y1, [In, Out] ref float X2, [In, Out] ref float Y2, [Optional, DefaultParameterValue(TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption.qcdBothEndPoints), In, Out] ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, [Optional, In, Out, MarshalAs(UnmanagedType.Struct)] ref object Color);
+        public virtual extern void DrawBox([In, Out] ref float X1, [In, Out] ref float Y1, [In, Out] ref float X2, [In, Out] ref float Y2, [Optional, DefaultParameterValue((TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption)2), In, Out] ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, [Optional, In, Out, MarshalAs(UnmanagedType.Struct)] ref object Color);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void DrawFilledBox([In, Out] ref float X1, [In, Out] ref float Y1, [In, Out] ref float X2, [In, Out] ref float Y2, [Optional, DefaultParameterValue(TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption.qcdBothEndPoints), In, Out] ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, [Optional, In, Out, MarshalAs(UnmanagedType.Struct)] ref object Color);
+        public virtual extern void DrawFilledBox([In, Out] ref float X1, [In, Out] ref float Y1, [In, Out] ref float X2, [In, Out] ref float Y2, [Optional, DefaultParameterValue((TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption)2), In, Out] ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, [Optional, In, Out, MarshalAs(UnmanagedType.Struct)] ref object Color);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void DrawLine([In, Out] ref float X1, [In, Out] ref float Y1, [In, Out] ref float X2, [In, Out] ref float Y2, [Optional, DefaultParameterValue(TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption.qcdBothEndPoints), In, Out] ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, [Optional, In, Out, MarshalAs(UnmanagedType.Struct)] ref object Color);
+        public virtual extern void DrawLine([In, Out] ref float X1, [In, Out] ref float Y1, [In, Out] ref float X2, [In, Out] ref float Y2, [Optional, DefaultParameterValue((TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption)2), In, Out] ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, [Optional, In, Out, MarshalAs(UnmanagedType.Struct)] ref object Color);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void DrawLineFromCurPos([In, Out] ref float X2, [In, Out] ref float Y2, [Optional, DefaultParameterValue(TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption.qcdBothEndPoints), In, Out] ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, [Optional, In, Out, MarshalAs(UnmanagedType.Struct)] ref object Color);
+        public virtual extern void DrawLineFromCurPos([In, Out] ref float X2, [In, Out] ref float Y2, [Optional, DefaultParameterValue((TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption)2), In, Out] ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, [Optional, In, Out, MarshalAs(UnmanagedType.Struct)] ref object Color);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void DrawLineRelToCurPos([In, Out] ref float X1, [In, Out] ref float Y1, [In, Out] ref float X2, [In, Out] ref float Y2, [Optional, DefaultParameterValue(TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption.qcdBothEndPoints), In, Out] ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, [Optional, In, Out, MarshalAs(UnmanagedType.Struct)] ref object Color);
+        public virtual extern void DrawLineRelToCurPos([In, Out] ref float X1, [In, Out] ref float Y1, [In, Out] ref float X2, [In, Out] ref float Y2, [Optional, DefaultParameterValue((TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption)2), In, Out] ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, [Optional, In, Out, MarshalAs(UnmanagedType.Struct)] ref object Color);
         /// <summary>
         /// Every optional VARIANT argument left out is passed as Type.Missing. Only Pic, DestLeft
         /// and DestTop are required.

@@ -102,14 +102,14 @@ namespace RenlaRio
         /// </summary>
         [DispId(1610809393)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool Contains([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Value, [Optional, In, Out, DefaultParameterValue(TELTANORUser.TELTANOR_ListBoxSearchType.TELTANOR_ListBoxSearch_Exact)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [Optional, In, Out, DefaultParameterValue(-1)] ref int StartPos);
+        public virtual extern bool Contains([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Value, [Optional, In, Out, DefaultParameterValue((TELTANORUser.TELTANOR_ListBoxSearchType)0)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [Optional, In, Out, DefaultParameterValue(-1)] ref int StartPos);
         
         /// <summary>
         /// This takes the same defaults as Contains: an exact search from StartPos -1.
         /// </summary>
         [DispId(1610809394)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int IndexOf([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Value, [Optional, In, Out, DefaultParameterValue(TELTANORUser.TELTANOR_ListBoxSearchType.TELTANOR_ListBoxSearch_Exact)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [Optional, In, Out, DefaultParameterValue(-1)] ref int StartPos);
+        public virtual extern int IndexOf([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Value, [Optional, In, Out, DefaultParameterValue((TELTANORUser.TELTANOR_ListBoxSearchType)0)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [Optional, In, Out, DefaultParameterValue(-1)] ref int StartPos);
         
         [DispId(1610809395)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -287,7 +287,7 @@ namespace RenlaRio
                     [In, Out] ref float Y1, 
                     [In, Out] ref float X2, 
                     [In, Out] ref float Y2, 
-                    [Optional, In, Out, DefaultParameterValue(TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption.TELTANOR_ctlDrawFilled)] 
+                    [Optional, In, Out, DefaultParameterValue((TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption)2)] 
                     ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, 
                     [Optional, In, Out, MarshalAs(UnmanagedType.Struct)] 
                     ref object Color);
@@ -301,7 +301,7 @@ namespace RenlaRio
                     [In, Out] ref float Y1, 
                     [In, Out] ref float X2, 
                     [In, Out] ref float Y2, 
-                    [Optional, In, Out, DefaultParameterValue(TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption.TELTANOR_ctlDrawFilled)] 
+                    [Optional, In, Out, DefaultParameterValue((TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption)2)] 
                     ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, 
                     [Optional, In, Out, MarshalAs(UnmanagedType.Struct)] 
                     ref object Color);
@@ -312,7 +312,7 @@ namespace RenlaRio
                     [In, Out] ref float Y1, 
                     [In, Out] ref float X2, 
                     [In, Out] ref float Y2, 
-                    [Optional, In, Out, DefaultParameterValue(TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption.TELTANOR_ctlDrawFilled)] 
+                    [Optional, In, Out, DefaultParameterValue((TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption)2)] 
                     ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, 
                     [Optional, In, Out, MarshalAs(UnmanagedType.Struct)] 
                     ref object Color);
@@ -324,7 +324,7 @@ namespace RenlaRio
         public virtual extern void DrawLineFromCurPos(
                     [In, Out] ref float X2, 
                     [In, Out] ref float Y2, 
-                    [Optional, In, Out, DefaultParameterValue(TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption.TELTANOR_ctlDrawFilled)] 
+                    [Optional, In, Out, DefaultParameterValue((TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption)2)] 
                     ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, 
                     [Optional, In, Out, MarshalAs(UnmanagedType.Struct)] 
                     ref object Color);
@@ -335,7 +335,7 @@ namespace RenlaRio
                     [In, Out] ref float Y1, 
                     [In, Out] ref float X2, 
                     [In, Out] ref float Y2, 
-                    [Optional, In, Out, DefaultParameterValue(TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption.TELTANOR_ctlDrawFilled)] 
+                    [Optional, In, Out, DefaultParameterValue((TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption)2)] 
                     ref TELTANORCtlSupportLib.TELTANOR_CtlDrawLineEndPointOption EndPointOption, 
                     [Optional, In, Out, MarshalAs(UnmanagedType.Struct)] 
                     ref object Color);

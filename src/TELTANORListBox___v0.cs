@@ -121,7 +121,7 @@ namespace RenlaRio
         [DispId(1610809388)]
         bool Contains(
         [MarshalAs(UnmanagedType.BStr)] ref string Value,
-        [Optional, DefaultParameterValue(TELTANORUser.TELTANOR_ListBoxSearchType.TELTANOR_LC_ListSearchExact)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType,
+        [Optional, DefaultParameterValue((TELTANORUser.TELTANOR_ListBoxSearchType)0)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType,
         [Optional, DefaultParameterValue(-1)] ref int StartPos);
 
         [DispId(1610809389)]
@@ -130,7 +130,7 @@ namespace RenlaRio
         [DispId(1610809390)]
         int IndexOf(
         [MarshalAs(UnmanagedType.BStr)] ref string Value,
-        [Optional, DefaultParameterValue(TELTANORUser.TELTANOR_ListBoxSearchType.TELTANOR_LC_ListSearchExact)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType,
+        [Optional, DefaultParameterValue((TELTANORUser.TELTANOR_ListBoxSearchType)0)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType,
         [Optional, DefaultParameterValue(-1)] ref int StartPos);
 
         [DispId(1610809391)]

@@ -299,23 +299,23 @@ namespace RenlaRio
         /// Color is an optional VARIANT, so leaving it out lets the control choose its own colour.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void DrawBox([In, Out] ref float X1, [In, Out] ref float Y1, [In, Out] ref float X2, [In, Out] ref float Y2, [In, Out, Optional, DefaultParameterValue(TELTANOR_CtlDrawLineEndPointOption.TELTANOR_DLEP_RECTANGLE)] ref TELTANOR_CtlDrawLineEndPointOption EndPointOption, [In, Out, Optional, MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Color) ;
+        public virtual extern void DrawBox([In, Out] ref float X1, [In, Out] ref float Y1, [In, Out] ref float X2, [In, Out] ref float Y2, [In, Out, Optional, DefaultParameterValue((TELTANOR_CtlDrawLineEndPointOption)2)] ref TELTANOR_CtlDrawLineEndPointOption EndPointOption, [In, Out, Optional, MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Color) ;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void DrawFilledBox([In, Out] ref float X1, [In, Out] ref float Y1, [In, Out] ref float X2, [In, Out] ref float Y2, [In, Out, Optional, DefaultParameterValue(TELTANOR_CtlDrawLineEndPointOption.TELTANOR_DLEP_RECTANGLE)] ref TELTANOR_CtlDrawLineEndPointOption EndPointOption, [In, Out, Optional, MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Color) ;
+        public virtual extern void DrawFilledBox([In, Out] ref float X1, [In, Out] ref float Y1, [In, Out] ref float X2, [In, Out] ref float Y2, [In, Out, Optional, DefaultParameterValue((TELTANOR_CtlDrawLineEndPointOption)2)] ref TELTANOR_CtlDrawLineEndPointOption EndPointOption, [In, Out, Optional, MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Color) ;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void DrawLine([In, Out] ref float X1, [In, Out] ref float Y1, [In, Out] ref float X2, [In, Out] ref float Y2, [In, Out, Optional, DefaultParameterValue(TELTANOR_CtlDrawLineEndPointOption.TELTANOR_DLEP_RECTANGLE)] ref TELTANOR_CtlDrawLineEndPointOption EndPointOption, [In, Out, Optional, MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Color) ;
+        public virtual extern void DrawLine([In, Out] ref float X1, [In, Out] ref float Y1, [In, Out] ref float X2, [In, Out] ref float Y2, [In, Out, Optional, DefaultParameterValue((TELTANOR_CtlDrawLineEndPointOption)2)] ref TELTANOR_CtlDrawLineEndPointOption EndPointOption, [In, Out, Optional, MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Color) ;
         
         /// <summary>
         /// Draws from the current drawing position kept in CurrentX and CurrentY, so those must be
         /// set first for a predictable start point.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void DrawLineFromCurPos([In, Out] ref float X2, [In, Out] ref float Y2, [In, Out, Optional, DefaultParameterValue(TELTANOR_CtlDrawLineEndPointOption.TELTANOR_DLEP_RECTANGLE)] ref TELTANOR_CtlDrawLineEndPointOption EndPointOption, [In, Out, Optional, MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Color) ;
+        public virtual extern void DrawLineFromCurPos([In, Out] ref float X2, [In, Out] ref float Y2, [In, Out, Optional, DefaultParameterValue((TELTANOR_CtlDrawLineEndPointOption)2)] ref TELTANOR_CtlDrawLineEndPointOption EndPointOption, [In, Out, Optional, MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Color) ;
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void DrawLineRelToCurPos([In, Out] ref float X1, [In, Out] ref float Y1, [In, Out] ref float X2, [In, Out] ref float Y2, [In, Out, Optional, DefaultParameterValue(TELTANOR_CtlDrawLineEndPointOption.TELTANOR_DLEP_RECTANGLE)] ref TELTANOR_CtlDrawLineEndPointOption EndPointOption, [In, Out, Optional, MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Color) ;
+        public virtual extern void DrawLineRelToCurPos([In, Out] ref float X1, [In, Out] ref float Y1, [In, Out] ref float X2, [In, Out] ref float Y2, [In, Out, Optional, DefaultParameterValue((TELTANOR_CtlDrawLineEndPointOption)2)] ref TELTANOR_CtlDrawLineEndPointOption EndPointOption, [In, Out, Optional, MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Color) ;
         
         /// <summary>
         /// Only Pic, DestLeft and DestTop are required; the remaining size and source arguments are

@@ -32,10 +32,10 @@ namespace RenlaRio
         /// reference, so the control may write back into the caller's variables.
         /// </summary>
         [DispId(1610809396)]
-        bool Contains([In][Out][MarshalAs(UnmanagedType.BStr)] ref string Value, [In][Out][Optional][DefaultParameterValue(TELTANORUser.TELTANOR_ListBoxSearchType.TELTANOR_LIST_BOX_SEARCH_EXACT)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [In][Out][Optional][DefaultParameterValue(-1)] ref int StartPos);
+        bool Contains([In][Out][MarshalAs(UnmanagedType.BStr)] ref string Value, [In][Out][Optional][DefaultParameterValue((TELTANORUser.TELTANOR_ListBoxSearchType)0)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [In][Out][Optional][DefaultParameterValue(-1)] ref int StartPos);
 
         [DispId(1610809397)]
-        int IndexOf([In][Out][MarshalAs(UnmanagedType.BStr)] ref string Value, [In][Out][Optional][DefaultParameterValue(TELTANORUser.TELTANOR_ListBoxSearchType.TELTANOR_LIST_BOX_SEARCH_EXACT)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [In][Out][Optional][DefaultParameterValue(-1)] ref int StartPos);
+        int IndexOf([In][Out][MarshalAs(UnmanagedType.BStr)] ref string Value, [In][Out][Optional][DefaultParameterValue((TELTANORUser.TELTANOR_ListBoxSearchType)0)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [In][Out][Optional][DefaultParameterValue(-1)] ref int StartPos);
 
         [DispId(1610809398)]
         Array ListAsArray();

@@ -85,13 +85,13 @@ namespace RenlaRio {
         void ClearSelection();
         
         /// <summary>
-        /// When left out, FindType defaults to TELTANOR_ListContains and StartPos to -1.
+        /// When left out, FindType defaults to 0 and StartPos to -1.
         /// </summary>
         [DispId(1610809397)]
-        bool Contains([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Value, [In()] [Out()] [Optional()] [DefaultParameterValue(TELTANORUser.TELTANOR_ListBoxSearchType.TELTANOR_ListContains)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [In()] [Out()] [MarshalAs(UnmanagedType.I4)] [Optional()] [DefaultParameterValue(-1)] ref int StartPos);
+        bool Contains([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Value, [In()] [Out()] [Optional()] [DefaultParameterValue((TELTANORUser.TELTANOR_ListBoxSearchType)0)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [In()] [Out()] [MarshalAs(UnmanagedType.I4)] [Optional()] [DefaultParameterValue(-1)] ref int StartPos);
         
         [DispId(1610809398)]
-        int IndexOf([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Value, [In()] [Out()] [Optional()] [DefaultParameterValue(TELTANORUser.TELTANOR_ListBoxSearchType.TELTANOR_ListContains)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [In()] [Out()] [MarshalAs(UnmanagedType.I4)] [Optional()] [DefaultParameterValue(-1)] ref int StartPos);
+        int IndexOf([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Value, [In()] [Out()] [Optional()] [DefaultParameterValue((TELTANORUser.TELTANOR_ListBoxSearchType)0)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [In()] [Out()] [MarshalAs(UnmanagedType.I4)] [Optional()] [DefaultParameterValue(-1)] ref int StartPos);
         
         [DispId(1610809399)]
         System.Array ListAsArray();

@@ -218,21 +218,21 @@ namespace RenlaRio
         void ClearSelection();
 
         /// <summary>
-        /// The search type defaults to QSSLSB_EQUALS and StartPos to -1 when omitted. Contains and
+        /// The search type defaults to 0 and StartPos to -1 when omitted. Contains and
         /// IndexOf share the same optional-parameter shape.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809392)]
         bool Contains(
             [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Value,
-            [In] [Out] [Optional] [DefaultParameterValue(TELTANORUser.TELTANOR_ListBoxSearchType.QSSLSB_EQUALS)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType,
+            [In] [Out] [Optional] [DefaultParameterValue((TELTANORUser.TELTANOR_ListBoxSearchType)0)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType,
             [In] [Out] [Optional] [DefaultParameterValue(-1)] ref int StartPos);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809393)]
         int IndexOf(
             [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string Value,
-            [In] [Out] [Optional] [DefaultParameterValue(TELTANORUser.TELTANOR_ListBoxSearchType.QSSLSB_EQUALS)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType,
+            [In] [Out] [Optional] [DefaultParameterValue((TELTANORUser.TELTANOR_ListBoxSearchType)0)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType,
             [In] [Out] [Optional] [DefaultParameterValue(-1)] ref int StartPos);
 
         /// <summary>
@@ -380,11 +380,11 @@ namespace RenlaRio
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809393)]
-        bool Contains([In][Out][MarshalAs(UnmanagedType.BStr)] ref string Value, [In][Out][Optional][DefaultParameterValue(TELTANORUser.TELTANOR_ListBoxSearchType.QSSLSB_EQUALS)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [In][Out][Optional][DefaultParameterValue(-1)] ref int StartPos);
+        bool Contains([In][Out][MarshalAs(UnmanagedType.BStr)] ref string Value, [In][Out][Optional][DefaultParameterValue((TELTANORUser.TELTANOR_ListBoxSearchType)0)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [In][Out][Optional][DefaultParameterValue(-1)] ref int StartPos);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809394)]
-        int IndexOf([In][Out][MarshalAs(UnmanagedType.BStr)] ref string Value, [In][Out][Optional][DefaultParameterValue(TELTANORUser.TELTANOR_ListBoxSearchType.QSSLSB_EQUALS)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [In][Out][Optional][DefaultParameterValue(-1)] ref int StartPos);
+        int IndexOf([In][Out][MarshalAs(UnmanagedType.BStr)] ref string Value, [In][Out][Optional][DefaultParameterValue((TELTANORUser.TELTANOR_ListBoxSearchType)0)] ref TELTANORUser.TELTANOR_ListBoxSearchType FindType, [In][Out][Optional][DefaultParameterValue(-1)] ref int StartPos);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809395)]

@@ -1,6 +1,5 @@
 // Stand-in declarations for the TELTANORCtlSupportLib type library (the controls' support
-// library): only the types and members that src/ names. Enum members that src/ gives as a
-// parameter default take the number that a sibling file passes in the same place.
+// library): only the types and members that src/ names.
 namespace TELTANORCtlSupportLib
 {
     public interface _IQSSCtl
@@ -11,16 +10,7 @@ namespace TELTANORCtlSupportLib
         bool HasFocus { get; }
     }
 
-    public enum TELTANOR_CtlDrawLineEndPointOption
-    {
-        teltanorCtlDrawLineEndPointBoth = 2,
-        qcdBothEndPoints = 2,
-        dleoWithInterior = 2,
-        TELTANOR_ctlDrawFilled = 2,
-        TELTANOR_RoundCapDraw = 2,
-        TELTANOR_DLEP_RECTANGLE = 2,
-        teltanorDLR_Round = 2,
-    }
+    public enum TELTANOR_CtlDrawLineEndPointOption { }
 
     public enum TELTANOR_CtlProp_Alignment { }
 
