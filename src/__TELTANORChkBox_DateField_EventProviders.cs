@@ -98,7 +98,7 @@ namespace RenlaRio {
             // Throws if the control has no connection point for this identifier, and nothing is
             // stored in that case.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpref, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPoint = tmp;
             // The list is created only after the connection point is found, so a failed lookup
             // leaves no list behind.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -816,7 +816,7 @@ namespace RenlaRio {
             tmparray[15] = 31;
             tmpref = new Guid(tmparray);
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpref, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPoint = tmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -45,7 +45,7 @@ namespace RenlaRio {
             // surfaces as an exception. m_ConnectionPoint then stays null, and the next add calls
             // Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event RenlaRio.__TELTANORComboTopCaption_NoMatchEventHandler NoMatch {

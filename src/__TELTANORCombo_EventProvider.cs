@@ -87,7 +87,7 @@ namespace RenlaRio {
             // field below is then set, so the provider stays uninitialized and the next add tries
             // again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // The list is created only here, so it exists exactly when a connection point has been
             // found.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

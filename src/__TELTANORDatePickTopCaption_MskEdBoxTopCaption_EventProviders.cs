@@ -6,7 +6,7 @@ namespace RenlaRio{[global::System.Diagnostics.DebuggerNonUserCodeAttribute(), g
             // This call reports failure through an HRESULT, which interop turns into an exception.
             // So an add stops here before anything is advised.
             m_ConnectionPointContainer.FindConnectionPoint( ref tempGuid , out tempConnectionPoint );
-            m_ConnectionPoint = ( global::System.Runtime.InteropServices.ComTypes.IConnectionPoint )tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
 			// Each entry is one advised sink that holds a single delegate. This list and
 			// m_ConnectionPoint are either both set or both null.
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
@@ -357,7 +357,7 @@ namespace RenlaRio{[global::System.Diagnostics.DebuggerNonUserCodeAttribute(), g
 			// interface. The list and connection point are again set or cleared together.
 			global::System.Guid tempGuid = new global::System.Guid(new byte[]{17,178,135,76,239,21,52,78,150,100,14,172,64,167,153,217});
             m_ConnectionPointContainer.FindConnectionPoint( ref tempGuid , out tempConnectionPoint );
-            m_ConnectionPoint = ( global::System.Runtime.InteropServices.ComTypes.IConnectionPoint )tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 			 }private global::System.Collections.ArrayList m_aEventSinkHelpers;private global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;public void add_Change( global::RenlaRio.__TELTANORMskEdBoxTopCaption_ChangeEventHandler  newHandler )
 		{

@@ -12,7 +12,7 @@ namespace RenlaRio
 			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
 			global::System.Guid tempGuid = new global::System.Guid(new byte[]{228,46,190,220,254,175,193,75,163,67,100,27,42,151,240,9});
 			m_ConnectionPointContainer.FindConnectionPoint( ref tempGuid , out tempConnectionPoint );
-			m_ConnectionPoint = ( global::System.Runtime.InteropServices.ComTypes.IConnectionPoint )tempConnectionPoint;
+			m_ConnectionPoint = tempConnectionPoint;
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 		private global::System.Collections.ArrayList m_aEventSinkHelpers;

@@ -25,7 +25,7 @@ namespace RenlaRio
             // order, so these bytes must stay exactly as they are to name the right interface.
             System.Guid g =  new System.Guid(new byte[] { 203, 110, 212, 233, 61, 94, 13, 71, 143, 154, 83, 4, 148, 237, 55, 129 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // The list is created only here, right after the connection point, so the two are
             // non-null together.
             this.m_aEventSinkHelpers =  new System.Collections.ArrayList();
@@ -693,7 +693,7 @@ namespace RenlaRio
             // rearranged.
             System.Guid g =  new System.Guid(new byte[] { 232, 216, 33, 113, 80, 224, 116, 74, 144, 204, 251, 197, 187, 3, 146, 16 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers =  new System.Collections.ArrayList();
         }
         /// <summary>

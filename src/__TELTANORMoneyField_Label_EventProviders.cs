@@ -52,7 +52,7 @@ namespace RenlaRio
 				247
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+			this.m_ConnectionPoint = ppCP;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -617,7 +617,7 @@ namespace RenlaRio
 				82
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+			this.m_ConnectionPoint = ppCP;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

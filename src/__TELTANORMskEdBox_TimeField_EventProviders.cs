@@ -54,7 +54,7 @@ namespace RenlaRio
             // With the ComTypes declaration a failing HRESULT surfaces as an exception. In that
             // case neither field below is set, and the next subscription runs Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPoint = tmpConnectionPoint;
             // Init runs only while the connection point is null, and the list is nulled together
             // with it, so a fresh list never discards live helpers.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -412,7 +412,7 @@ namespace RenlaRio
             // A failing lookup throws, leaving both fields unset so the next subscription retries
             // Init.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPoint = tmpConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -45,7 +45,7 @@ namespace RenlaRio
             // If the container does not support this interface id, the call fails with an
             // exception. The add then fails before any helper is created or stored.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -70,14 +70,14 @@ namespace RenlaRio
                     // handlers, even on the same event, mean three connections from the control,
                     // each with its own cookie.
                     __TELTANORNumberField_SinkHelper helper = new __TELTANORNumberField_SinkHelper();
-                    int[] pdwCookie = new int[1];
+                    int pdwCookie;
                     // If Advise throws, the helper is never added to the list and the finally
                     // block still releases the lock. The connection point found by Init stays
                     // cached for the next attempt.
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie[0]);
+                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
                     // The cookie is the only handle for this connection, and remove passes it to
                     // Unadvise.
-                    helper.m_dwCookie = pdwCookie[0];
+                    helper.m_dwCookie = pdwCookie;
                     helper.m_ChangeDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -154,9 +154,9 @@ namespace RenlaRio
                         this.Init();
                     }
                     __TELTANORNumberField_SinkHelper helper = new __TELTANORNumberField_SinkHelper();
-                    int[] pdwCookie = new int[1];
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie[0]);
-                    helper.m_dwCookie = pdwCookie[0];
+                    int pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                    helper.m_dwCookie = pdwCookie;
                     helper.m_KeyDownDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -219,9 +219,9 @@ namespace RenlaRio
                         this.Init();
                     }
                     __TELTANORNumberField_SinkHelper helper = new __TELTANORNumberField_SinkHelper();
-                    int[] pdwCookie = new int[1];
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie[0]);
-                    helper.m_dwCookie = pdwCookie[0];
+                    int pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                    helper.m_dwCookie = pdwCookie;
                     helper.m_KeyPressDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -278,9 +278,9 @@ namespace RenlaRio
                         this.Init();
                     }
                     __TELTANORNumberField_SinkHelper helper = new __TELTANORNumberField_SinkHelper();
-                    int[] pdwCookie = new int[1];
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie[0]);
-                    helper.m_dwCookie = pdwCookie[0];
+                    int pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                    helper.m_dwCookie = pdwCookie;
                     helper.m_KeyUpDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -338,9 +338,9 @@ namespace RenlaRio
                         this.Init();
                     }
                     __TELTANORNumberField_SinkHelper helper = new __TELTANORNumberField_SinkHelper();
-                    int[] pdwCookie = new int[1];
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie[0]);
-                    helper.m_dwCookie = pdwCookie[0];
+                    int pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                    helper.m_dwCookie = pdwCookie;
                     helper.m_SpinUpDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -394,9 +394,9 @@ namespace RenlaRio
                         this.Init();
                     }
                     __TELTANORNumberField_SinkHelper helper = new __TELTANORNumberField_SinkHelper();
-                    int[] pdwCookie = new int[1];
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie[0]);
-                    helper.m_dwCookie = pdwCookie[0];
+                    int pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                    helper.m_dwCookie = pdwCookie;
                     helper.m_SpinDownDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -454,9 +454,9 @@ namespace RenlaRio
                         this.Init();
                     }
                     __TELTANORNumberField_SinkHelper helper = new __TELTANORNumberField_SinkHelper();
-                    int[] pdwCookie = new int[1];
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie[0]);
-                    helper.m_dwCookie = pdwCookie[0];
+                    int pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                    helper.m_dwCookie = pdwCookie;
                     helper.m_ValueOutOfRangeDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -578,7 +578,7 @@ namespace RenlaRio
             // An unsupported id makes this call throw, so the subscribing add fails with no helper
             // stored.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -598,10 +598,10 @@ namespace RenlaRio
                         this.Init();
                     }
                     __TELTANORMultiLineTextBox_SinkHelper helper = new __TELTANORMultiLineTextBox_SinkHelper();
-                    int[] pdwCookie = new int[1];
+                    int pdwCookie;
                     // Each text box handler also gets its own sink and its own cookie.
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie[0]);
-                    helper.m_dwCookie = pdwCookie[0];
+                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                    helper.m_dwCookie = pdwCookie;
                     helper.m_ChangeDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -663,9 +663,9 @@ namespace RenlaRio
                         this.Init();
                     }
                     __TELTANORMultiLineTextBox_SinkHelper helper = new __TELTANORMultiLineTextBox_SinkHelper();
-                    int[] pdwCookie = new int[1];
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie[0]);
-                    helper.m_dwCookie = pdwCookie[0];
+                    int pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                    helper.m_dwCookie = pdwCookie;
                     helper.m_KeyDownDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -719,9 +719,9 @@ namespace RenlaRio
                         this.Init();
                     }
                     __TELTANORMultiLineTextBox_SinkHelper helper = new __TELTANORMultiLineTextBox_SinkHelper();
-                    int[] pdwCookie = new int[1];
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie[0]);
-                    helper.m_dwCookie = pdwCookie[0];
+                    int pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                    helper.m_dwCookie = pdwCookie;
                     helper.m_KeyPressDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -775,9 +775,9 @@ namespace RenlaRio
                         this.Init();
                     }
                     __TELTANORMultiLineTextBox_SinkHelper helper = new __TELTANORMultiLineTextBox_SinkHelper();
-                    int[] pdwCookie = new int[1];
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie[0]);
-                    helper.m_dwCookie = pdwCookie[0];
+                    int pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
+                    helper.m_dwCookie = pdwCookie;
                     helper.m_KeyUpDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }

@@ -63,7 +63,7 @@ namespace RenlaRio
 			// Throws if the control has no connection point for this identifier. The add then
 			// fails before any helper is listed.
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-			m_ConnectionPoint = (IConnectionPoint)ppCP;
+			m_ConnectionPoint = ppCP;
 			// A fresh list is created on each Init. Entries from an earlier session never survive
 			// a teardown, because the list was dropped.
 			m_aEventSinkHelpers = new ArrayList();
@@ -534,7 +534,7 @@ namespace RenlaRio
 			// Throws if the control exposes no such connection point. No helper is listed in that
 			// case.
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-			m_ConnectionPoint = (IConnectionPoint)ppCP;
+			m_ConnectionPoint = ppCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

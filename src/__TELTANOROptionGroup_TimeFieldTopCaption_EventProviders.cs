@@ -259,7 +259,7 @@ namespace RenlaRio
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             System.Guid tmpGuid = new System.Guid(new byte[] { 88, 65, 147, 57, 56, 125, 88, 65, 163, 222, 89, 196, 196, 138, 103, 193 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -606,7 +606,7 @@ namespace RenlaRio
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             System.Guid tmpGuid = new System.Guid(new byte[] { 221, 121, 69, 10, 70, 212, 220, 78, 135, 173, 90, 82, 250, 55, 144, 9 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -29,7 +29,7 @@ namespace RenlaRio
             // The bytes are in System.Guid byte-array order and select the outgoing interface
             // whose connection point is fetched. A failure is thrown before either field is set.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmpConnectionPoint;
+            this.m_ConnectionPoint = tmpConnectionPoint;
             // This list and m_ConnectionPoint are set here and cleared together in remove. That
             // lets add test one and remove test the other.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -28,7 +28,7 @@ namespace RenlaRio
             // The bytes are in System.Guid byte-array order and name the outgoing interface to
             // look up. A failure is thrown before either field is assigned.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmpConnectionPoint;
+            this.m_ConnectionPoint = tmpConnectionPoint;
             // m_ConnectionPoint and this list are assigned here and cleared together in remove, so
             // add checks one and remove checks the other.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
