@@ -5,7 +5,7 @@ namespace RenlaRio.Tests
     using Xunit;
 
     /// <summary>
-    /// The job of the 18 controls with a COM class: creating the control through its class
+    /// For the 18 controls with a COM class: creating the control through its class
     /// interface. There is no COM runtime here, so creation ends in PlatformNotSupportedException.
     /// </summary>
     public class ComClassTests

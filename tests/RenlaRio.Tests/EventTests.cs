@@ -7,10 +7,10 @@ namespace RenlaRio.Tests
     using Xunit;
 
     /// <summary>
-    /// The job of every control: bind __X_Event, add a handler per event, receive each event the
+    /// For every control: bind __X_Event, add a handler per event, receive each event the
     /// control raises with its arguments and hand back the by-ref values, remove the handlers.
     /// </summary>
-    public class EventJobTests
+    public class EventTests
     {
         [Theory]
         [MemberData(nameof(Controls.All), MemberType = typeof(Controls))]
